@@ -1,0 +1,17 @@
+using JALVOLIA.PersistenceFW.CAEData;
+
+namespace JALVOLIA.TALTAVEX
+{
+    /// <summary>
+    /// Creates, wraps or opens a geom tie under a parent service.
+    /// </summary>
+    public interface IEOMGeomTieManager : IEOMObjectManager, IEOMExtensionObjectManager
+    {
+        IEOMGeomTie create(string name, SCAIService parent);
+        /// <summary>
+        /// wrap gives the typed interface over an existing service object.
+        /// </summary>
+        IEOMGeomTie wrap(SCAIService self);
+        IEOMGeomTie open(string name, SCAIService parent);
+    }
+}

@@ -1,0 +1,11 @@
+using JALVOLIA.PersistenceFW.CAEData;
+
+namespace JALVOLIA.TALTAVEX
+{
+    public interface IEOMGridAttributesManager : IEOMObjectManager, IEOMExtensionObjectManager
+    {
+        IEOMGridAttributes create(string name, SCAIService parent);
+        IEOMGridAttributes wrap(SCAIService self);
+        IEOMGridAttributes open(string name, SCAIService parent);
+    }
+}

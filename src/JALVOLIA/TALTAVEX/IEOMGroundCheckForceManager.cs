@@ -1,0 +1,14 @@
+using JALVOLIA.PersistenceFW.CAEData;
+
+namespace JALVOLIA.TALTAVEX
+{
+    /// <summary>
+    /// Creates, wraps or opens a ground check force under a parent.
+    /// </summary>
+    public interface IEOMGroundCheckForceManager : IEOMObjectManager, IEOMExtensionObjectManager
+    {
+        IEOMGroundCheckForce create(string name, SCAIService parent);
+        IEOMGroundCheckForce wrap(SCAIService self);
+        IEOMGroundCheckForce open(string name, SCAIService parent);
+    }
+}

@@ -1,0 +1,14 @@
+using JALVOLIA.PersistenceFW.CAEData;
+
+namespace JALVOLIA.TALTAVEX
+{
+    /// <summary>
+    /// Creates, wraps or opens a ground check under a parent.
+    /// </summary>
+    public interface IEOMGroundCheckManager : IEOMObjectManager, IEOMExtensionObjectManager
+    {
+        IEOMGroundCheck create(string name, SCAIService parent);
+        IEOMGroundCheck wrap(SCAIService self);
+        IEOMGroundCheck open(string name, SCAIService parent);
+    }
+}

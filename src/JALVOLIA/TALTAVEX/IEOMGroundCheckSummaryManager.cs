@@ -1,0 +1,14 @@
+using JALVOLIA.PersistenceFW.CAEData;
+
+namespace JALVOLIA.TALTAVEX
+{
+    /// <summary>
+    /// Creates, wraps or opens a ground check summary under a parent.
+    /// </summary>
+    public interface IEOMGroundCheckSummaryManager : IEOMObjectManager, IEOMExtensionObjectManager
+    {
+        IEOMGroundCheckSummary create(string name, SCAIService parent);
+        IEOMGroundCheckSummary wrap(SCAIService self);
+        IEOMGroundCheckSummary open(string name, SCAIService parent);
+    }
+}

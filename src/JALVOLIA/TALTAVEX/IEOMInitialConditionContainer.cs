@@ -1,0 +1,15 @@
+using JALVOLIA.PersistenceFW.DbRepair;
+using JALVOLIA.PersistenceFW.CAEData;
+
+namespace JALVOLIA.TALTAVEX
+{
+    /// <summary>
+    /// Holds the initial conditions and deletes them one at a time or all at once.
+    /// </summary>
+    public interface IEOMInitialConditionContainer : IEOMExtendedCoreObject, IEOMDynamicObject
+    {
+        IEOMInitialConditionSequence getInitialConditions();
+        void deleteInitialCondition(IEOMInitialCondition spInitialCondition);
+        void clear();
+    }
+}

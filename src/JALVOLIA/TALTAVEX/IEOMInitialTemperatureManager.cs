@@ -1,0 +1,14 @@
+using JALVOLIA.PersistenceFW.CAEData;
+
+namespace JALVOLIA.TALTAVEX
+{
+    /// <summary>
+    /// Creates, wraps or opens an initial temperature under a parent.
+    /// </summary>
+    public interface IEOMInitialTemperatureManager : IEOMObjectManager, IEOMExtensionObjectManager
+    {
+        IEOMInitialTemperature create(string name, SCAIService parent);
+        IEOMInitialTemperature wrap(SCAIService self);
+        IEOMInitialTemperature open(string name, SCAIService parent);
+    }
+}

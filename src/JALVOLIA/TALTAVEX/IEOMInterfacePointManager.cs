@@ -1,0 +1,14 @@
+using JALVOLIA.PersistenceFW.CAEData;
+
+namespace JALVOLIA.TALTAVEX
+{
+    /// <summary>
+    /// Creates, wraps or opens an interface point under a parent.
+    /// </summary>
+    public interface IEOMInterfacePointManager : IEOMObjectManager, IEOMExtensionObjectManager
+    {
+        IEOMInterfacePoint create(string name, SCAIService parent);
+        IEOMInterfacePoint wrap(SCAIService self);
+        IEOMInterfacePoint open(string name, SCAIService parent);
+    }
+}

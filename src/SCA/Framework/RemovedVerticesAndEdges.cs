@@ -1,0 +1,20 @@
+namespace SCA.Framework
+{
+
+  [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Sequential, Pack=8)]
+  public struct RemovedVerticesAndEdges
+  {
+
+    /// <summary>
+    /// The three GUID lists describe what a removal took out: the vertices themselves, and the
+    /// edges downstream and upstream of them.
+    /// </summary>
+    public SCA.Framework.SCAGUIDSequence removedVertices;
+
+    public SCA.Framework.SCAGUIDSequence downstream;
+
+    public SCA.Framework.SCAGUIDSequence upstream;
+
+  }
+
+}

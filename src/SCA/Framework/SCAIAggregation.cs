@@ -1,0 +1,17 @@
+namespace SCA.Framework
+{
+
+  public interface SCAIAggregation : SCAIService
+  {
+
+    /// <summary>
+    /// The nref argument is passed through unchanged. AggregationType selects how the inner service
+    /// is combined.
+    /// </summary>
+    SCA.Framework.SCAResult setAggregationOn(SCA.Framework.SCAIService spService, SCA.Framework.AggregationType innerType, System.Int32 nref);
+
+    SCA.Framework.SCAResult setAggregationOff();
+
+  }
+
+}

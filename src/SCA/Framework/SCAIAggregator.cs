@@ -1,0 +1,17 @@
+namespace SCA.Framework
+{
+
+  public interface SCAIAggregator
+  {
+
+    /// <summary>
+    /// Both type and extraInterfaces are passed by ref, so the aggregator can read them and also
+    /// replace them.
+    /// </summary>
+    SCA.Framework.SCAIService getAggregatedInterface(System.String name, System.String context, ref SCA.Framework.AggregationType type, ref SCA.Framework.SCAStringSequence extraInterfaces);
+
+    void reportAggregationError(SCA.Framework.SCAResult error);
+
+  }
+
+}

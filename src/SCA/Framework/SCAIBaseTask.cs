@@ -1,0 +1,73 @@
+namespace SCA.Framework
+{
+
+  /// <summary>
+  /// Progress, cancellation and status share this base. The internal_ methods are used by the task
+  /// manager, not by task authors.
+  /// </summary>
+  public interface SCAIBaseTask : SCAIService
+  {
+
+    void setInput(SCA.Framework.SCAAnySequence input);
+
+    SCA.Framework.SCAAnySequence getInput();
+
+    void setOutput(SCA.Framework.SCAAnySequence output);
+
+    SCA.Framework.SCAAnySequence getOutput();
+
+    SCA.Framework.TaskStatus getStatus();
+
+    void setProgress(System.Double progress);
+
+    System.Double getProgress();
+
+    void setErrorInfo(SCA.Framework.SCAResult info);
+
+    SCA.Framework.SCAResult getErrorInfo();
+
+    System.Int64 getTaskID();
+
+    /// <summary>
+    /// Channel IDs are Int64 event-manager channel identifiers. Progress and cancel use separate
+    /// channels.
+    /// </summary>
+    void setProgressChannel(System.Int64 channelID);
+
+    System.Int64 getProgressChannel();
+
+    void setCancelChannel(System.Int64 channelID);
+
+    System.Int64 getCancelChannel();
+
+    SCA.Framework.SCAResult cancel();
+
+    System.Boolean isCancelled();
+
+    /// <summary>
+    /// The waitInQueue flag decides whether waiting also covers the time the task spends queued.
+    /// </summary>
+    SCA.Framework.SCAResult wait(System.Boolean waitInQueue);
+
+    void setStatus(SCA.Framework.TaskStatus status);
+
+    System.String getTaskName();
+
+    void setTaskName(System.String taskName);
+
+    void internal_notify();
+
+    void internal_setQObjID(System.Int64 id);
+
+    System.Boolean internal_checkWrapper(System.Int64 wrapperID);
+
+    /// <summary>
+    /// The value is in megabytes.
+    /// </summary>
+    void setMemoryConsumption(System.Double valInMBytes);
+
+    System.Double getMemoryConsumption();
+
+  }
+
+}

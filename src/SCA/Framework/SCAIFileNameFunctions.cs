@@ -1,0 +1,32 @@
+#pragma warning disable 108
+
+#pragma warning disable 1591
+
+namespace SCA.Framework
+{
+	using System;
+	using Int8 = System.SByte;
+	using UInt8 = System.Byte;
+	using Int16 = System.Int16;
+	using UInt16 = System.UInt16;
+	using Int32 = System.Int32;
+	using UInt32 = System.UInt32;
+	using Int64 = System.Int64;
+	using UInt64 = System.UInt64;
+	using Real32 = System.Single;
+	using Real64 = System.Double;
+
+	/// <summary>
+	/// Completes a bare executable or library name into a full file name.
+	/// </summary>
+	public interface SCAIFileNameFunctions : SCA.Framework.SCAIService
+	{
+		/// <summary>
+		/// The input is never modified. The result comes back in a separate out string.
+		/// </summary>
+		SCAResult completeExecutableName(String sInputName, out String sOutputName);
+
+		SCAResult completeLibraryName(String sInputName, out String sOutputName);
+	}
+}
+#pragma warning restore 1591

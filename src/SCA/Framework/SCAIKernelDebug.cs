@@ -1,0 +1,31 @@
+#pragma warning disable 108
+
+#pragma warning disable 1591
+
+namespace SCA.Framework
+{
+	using System;
+	using Int8 = System.SByte;
+	using UInt8 = System.Byte;
+	using Int16 = System.Int16;
+	using UInt16 = System.UInt16;
+	using Int32 = System.Int32;
+	using UInt32 = System.UInt32;
+	using Int64 = System.Int64;
+	using UInt64 = System.UInt64;
+	using Real32 = System.Single;
+	using Real64 = System.Double;
+
+	/// <summary>
+	/// Reads a debug option.
+	/// </summary>
+	public interface SCAIKernelDebug : SCA.Framework.SCAIService
+	{
+		/// <summary>
+		/// The default and the list of valid values are supplied by the caller. The chosen value
+		/// comes back through out.
+		/// </summary>
+		SCAResult getDebugOption(String sOption, String sDefaultValue, String sValidValues, out String sValue);
+	}
+}
+#pragma warning restore 1591

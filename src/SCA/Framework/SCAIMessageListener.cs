@@ -1,0 +1,26 @@
+namespace SCA.Framework
+{
+
+  public interface SCAIMessageListener : SCAIService
+  {
+
+    /// <summary>
+    /// acceptMessage filters messages before onMessage is called.
+    /// </summary>
+    void onMessage(SCA.Framework.SCAMessage msg);
+
+    System.Boolean acceptMessage(SCA.Framework.SCAMessage msg);
+
+    System.Int32 getID();
+
+    System.Boolean getBufferingStatus();
+
+    SCA.Framework.SCAResult setBufferingStatus(System.Boolean bufferingOption);
+
+    System.Boolean isListenerBufferable();
+
+    void shutDown();
+
+  }
+
+}

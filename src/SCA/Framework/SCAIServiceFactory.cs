@@ -1,0 +1,37 @@
+#pragma warning disable 108
+
+#pragma warning disable 1591
+
+namespace SCA.Framework
+{
+	using System;
+	using Int8 = System.SByte;
+	using UInt8 = System.Byte;
+	using Int16 = System.Int16;
+	using UInt16 = System.UInt16;
+	using Int32 = System.Int32;
+	using UInt32 = System.UInt32;
+	using Int64 = System.Int64;
+	using UInt64 = System.UInt64;
+	using Real32 = System.Single;
+	using Real64 = System.Double;
+
+	/// <summary>
+	/// Creates service instances.
+	/// </summary>
+	public interface SCAIServiceFactory : SCA.Framework.SCAIService
+	{
+		/// <summary>
+		/// Receives the provider to use.
+		/// </summary>
+		SCAResult getServiceInstance(String sAttr, SCA.Framework.SCAIServiceProvider spProvider, out SCAIService spService);
+
+		SCAResult orphanFactory();
+
+		/// <summary>
+		/// Returns a bool that tells whether the service may be unpublished.
+		/// </summary>
+		bool checkServiceUnpublish();
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,39 @@
+#pragma warning disable 108
+
+#pragma warning disable 1591
+
+namespace SCA.Framework
+{
+	using System;
+	using Int8 = System.SByte;
+	using UInt8 = System.Byte;
+	using Int16 = System.Int16;
+	using UInt16 = System.UInt16;
+	using Int32 = System.Int32;
+	using UInt32 = System.UInt32;
+	using Int64 = System.Int64;
+	using UInt64 = System.UInt64;
+	using Real32 = System.Single;
+	using Real64 = System.Double;
+
+	/// <summary>
+	/// The library search paths.
+	/// </summary>
+	public interface SCAISharedLibraryManagerInternal : SCA.Framework.SCAIService
+	{
+		void addPath(String sPath);
+
+		UInt32 getNumLibPaths();
+
+		/// <summary>
+		/// The index is zero-based as a UInt32. Keep it below getNumLibPaths.
+		/// </summary>
+		SCAResult setPath(UInt32 index, String sPath);
+
+		/// <summary>
+		/// Returns the paths as a sequence.
+		/// </summary>
+		SCAStringSequence getPaths();
+	}
+}
+#pragma warning restore 1591

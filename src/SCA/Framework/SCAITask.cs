@@ -1,0 +1,14 @@
+namespace SCA.Framework
+{
+
+  public interface SCAITask : SCAIBaseTask
+  {
+
+    /// <summary>
+    /// The worker runs this method. Its result goes into the task's error information.
+    /// </summary>
+    SCA.Framework.SCAResult doWork();
+
+  }
+
+}

@@ -1,0 +1,30 @@
+#pragma warning disable 108
+
+#pragma warning disable 1591
+
+namespace SCA.Framework
+{
+	using System;
+	using Int8 = System.SByte;
+	using UInt8 = System.Byte;
+	using Int16 = System.Int16;
+	using UInt16 = System.UInt16;
+	using Int32 = System.Int32;
+	using UInt32 = System.UInt32;
+	using Int64 = System.Int64;
+	using UInt64 = System.UInt64;
+	using Real32 = System.Single;
+	using Real64 = System.Double;
+
+	/// <summary>
+	/// Builds tasks from an implementation name and input.
+	/// </summary>
+	public interface SCAITaskFactory : SCA.Framework.SCAIService
+	{
+		/// <summary>
+		/// The task comes back through out.
+		/// </summary>
+		SCAResult getTask(String taskImplName, TaskInput input, out SCAITask task);
+	}
+}
+#pragma warning restore 1591

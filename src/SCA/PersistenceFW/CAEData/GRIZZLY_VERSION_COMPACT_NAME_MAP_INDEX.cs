@@ -1,0 +1,10 @@
+namespace SCA.PersistenceFW.CAEData
+{
+    /// <summary>
+    /// Version index value 6027.
+    /// </summary>
+    public struct GRIZZLY_VERSION_COMPACT_NAME_MAP_INDEX
+    {
+        public const System.UInt32 value = ((6027));
+    }
+}

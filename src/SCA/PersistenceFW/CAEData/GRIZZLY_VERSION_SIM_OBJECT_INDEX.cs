@@ -1,0 +1,10 @@
+namespace SCA.PersistenceFW.CAEData
+{
+    /// <summary>
+    /// Version index value 6001.
+    /// </summary>
+    public struct GRIZZLY_VERSION_SIM_OBJECT_INDEX
+    {
+        public const System.UInt32 value = ((6001));
+    }
+}

@@ -1,0 +1,22 @@
+using SCA.PersistenceFW.CommandFW;
+using SCA.CSharp;
+
+namespace SCA.PersistenceFW.CAEData
+{
+	/// <summary>
+	/// Processes data in chunks; chunk sizes, fields, filters and groups are set before
+	/// processChunk is called.
+	/// </summary>
+	public interface IDataProvider : SCAIService
+	{
+		/***
+		 *  Methods
+		 ***/
+		SCAResult setMinInputChunkSize(uint sz);
+		SCAResult setMaxOutputChunkSize(uint sz);
+		SCAResult setFields(CAEData.SCAStringSequence fields);
+		SCAResult setFilters(CAEData.SCAStringSequence filters);
+		SCAResult setGroups(CAEData.SCAStringSequence groups);
+		SCAResult processChunk(CAEData.ChunkDataSequence chunkData, CmdInvocationRequest cmdReq, out CAEData.ChunkDataSequence customData);
+	} // IDataProvider
+}

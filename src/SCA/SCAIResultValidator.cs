@@ -1,0 +1,13 @@
+namespace SCA
+{
+namespace TALTAVEX
+{
+namespace Results
+{
+  public interface SCAIResultValidator : SCAIService
+  {
+    SCAResult checkValid ();
+  }
+}
+}
+}

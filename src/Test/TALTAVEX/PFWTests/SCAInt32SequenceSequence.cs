@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using Test.TALTAVEX.PFWTests;
+
+namespace Test.TALTAVEX.PFWTests
+{
+    public class SCAInt32SequenceSequence : System.Collections.Generic.List<SCA.SCAInt32Sequence>
+    {
+        public SCAInt32SequenceSequence() : base()
+        {
+        }
+        
+        public SCAInt32SequenceSequence(int initialCapacity) : base(initialCapacity)
+        {
+        }
+
+        /// <summary>
+        /// Each element is followed by a space, inside brackets: elements a and b give "[a b ]"; an
+        /// empty list gives "[]".
+        /// </summary>
+        public override string ToString()
+        {
+            string to_string;
+
+            to_string = "[";
+
+            foreach (SCA.SCAInt32Sequence element in this)
+            {
+                to_string += element.ToString() + " ";
+            }
+
+            to_string += "]";
+
+            return to_string;
+        }
+    }
+}

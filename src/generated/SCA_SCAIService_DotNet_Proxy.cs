@@ -1,7 +1,7 @@
 namespace generated {
     partial class SCA_SCAIService_DotNet_Proxy
         : global::SCA.SCAIDotNetSupport, global::SCA.SCAIService, global::System.IDisposable {
-        private global::generated.SCADotNetBridgeEnvironment2 m_env;
+        private global::SCADotNetBridgeEnvironment2 m_env;
         private unsafe SCA_SCAIServiceSCABin* m_inf;
 
         public virtual void addReference() {

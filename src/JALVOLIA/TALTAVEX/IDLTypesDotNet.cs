@@ -1,12 +1,12 @@
 using System;
 using System.Runtime.InteropServices;
-using JALVOLIA.Base;
-using JALVOLIA.Geometry;
-using JALVOLIA.Util;
-using JALVOLIA.Util.Units;
-using JALVOLIA.Reports;
+using SCA.Base;
+using SCA.Geometry;
+using SCA.Util;
+using SCA.Util.Units;
+using SCA.Reports;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
 
 /// <summary>

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// Typed list of IEOMAnimation; an empty list prints as "[]" because the loop adds nothing.

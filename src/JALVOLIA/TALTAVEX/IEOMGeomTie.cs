@@ -1,8 +1,8 @@
-using JALVOLIA.Util.Units;
-using JALVOLIA.PersistenceFW.DbRepair;
-using JALVOLIA.PersistenceFW.CAEData;
+using SCA.Util.Units;
+using SCA.PersistenceFW.DbRepair;
+using SCA.PersistenceFW.CAEData;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// A tie joins one fixed side to any number of floating sides, given either as geometries or as

@@ -1,6 +1,6 @@
-using JALVOLIA.PersistenceFW.CAEData;
+using SCA.PersistenceFW.CAEData;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// A geometry carries both a transient numeric id and a persistent string id.

@@ -1,8 +1,8 @@
-using JALVOLIA.PersistenceFW.DbRepair;
-using JALVOLIA.PersistenceFW.CAEData;
-using JALVOLIA.Util.Units;
+using SCA.PersistenceFW.DbRepair;
+using SCA.PersistenceFW.CAEData;
+using SCA.Util.Units;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// Maps geometries to property and material attribution indices, per topological dimension.

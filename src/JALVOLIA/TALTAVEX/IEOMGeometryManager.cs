@@ -1,6 +1,6 @@
-using JALVOLIA.PersistenceFW.CAEData;
+using SCA.PersistenceFW.CAEData;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// Unlike the other managers, create takes a transient id and an entity type rather than a

@@ -1,8 +1,8 @@
-using JALVOLIA.Util.Units;
-using JALVOLIA.PersistenceFW.DbRepair;
-using JALVOLIA.PersistenceFW.CAEData;
+using SCA.Util.Units;
+using SCA.PersistenceFW.DbRepair;
+using SCA.PersistenceFW.CAEData;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// Damping for the whole model: a plain coefficient and a unit-carrying dominant frequency.

@@ -1,7 +1,7 @@
-using JALVOLIA.PersistenceFW.CAEData;
-using JALVOLIA.Util.Units;
+using SCA.PersistenceFW.CAEData;
+using SCA.Util.Units;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// A glue joint between side 1 and side 2, where each side has instances, part reps,

@@ -1,8 +1,8 @@
-using JALVOLIA.PersistenceFW.DbRepair;
-using JALVOLIA.PersistenceFW.CAEData;
-using JALVOLIA.Util.Units;
+using SCA.PersistenceFW.DbRepair;
+using SCA.PersistenceFW.CAEData;
+using SCA.Util.Units;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// Gravity is given as a direction array with a separate scale factor, so its magnitude comes

@@ -1,7 +1,7 @@
-using JALVOLIA.PersistenceFW.DbRepair;
-using JALVOLIA.PersistenceFW.CAEData;
+using SCA.PersistenceFW.DbRepair;
+using SCA.PersistenceFW.CAEData;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// Grid display settings; the width, style and dash type are stored as int codes.

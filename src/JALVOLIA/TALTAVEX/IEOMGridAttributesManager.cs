@@ -1,6 +1,6 @@
-using JALVOLIA.PersistenceFW.CAEData;
+using SCA.PersistenceFW.CAEData;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     public interface IEOMGridAttributesManager : IEOMObjectManager, IEOMExtensionObjectManager
     {

@@ -1,7 +1,7 @@
-using JALVOLIA.PersistenceFW.DbRepair;
-using JALVOLIA.Util.Units;
+using SCA.PersistenceFW.DbRepair;
+using SCA.Util.Units;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// Ground check settings: a grid id, two thresholds and a reference point.

@@ -1,6 +1,6 @@
-using JALVOLIA.PersistenceFW.CAEData;
+using SCA.PersistenceFW.CAEData;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// Keeps immutable copies of objects and maps GUIDs both ways between the copy and the working

@@ -1,7 +1,7 @@
-using JALVOLIA.PersistenceFW.DbRepair;
-using JALVOLIA.PersistenceFW.CAEData;
+using SCA.PersistenceFW.DbRepair;
+using SCA.PersistenceFW.CAEData;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// Holds the initial conditions and deletes them one at a time or all at once.

@@ -1,8 +1,8 @@
-using JALVOLIA.PersistenceFW.DbRepair;
-using JALVOLIA.PersistenceFW.CAEData;
-using JALVOLIA.Util.Units;
+using SCA.PersistenceFW.DbRepair;
+using SCA.PersistenceFW.CAEData;
+using SCA.Util.Units;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// A temperature applied to regions, where each region is paired with an instance.

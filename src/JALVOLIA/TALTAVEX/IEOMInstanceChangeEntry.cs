@@ -1,6 +1,6 @@
-using JALVOLIA.PersistenceFW.CAEData;
+using SCA.PersistenceFW.CAEData;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// Records one instance tree change by its GUIDs: old parent, new parent and child.

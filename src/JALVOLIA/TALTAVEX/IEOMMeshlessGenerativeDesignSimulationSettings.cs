@@ -1,6 +1,6 @@
-using JALVOLIA.Util.Units;
+using SCA.Util.Units;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     public interface IEOMMeshlessGenerativeDesignSimulationSettings : IEOMSimulationSettings
     {

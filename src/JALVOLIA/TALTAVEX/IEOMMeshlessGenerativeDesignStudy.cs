@@ -1,4 +1,4 @@
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     public interface IEOMMeshlessGenerativeDesignStudy : IEOMStudy
     {

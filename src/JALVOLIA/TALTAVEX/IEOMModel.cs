@@ -1,8 +1,8 @@
-using JALVOLIA.PersistenceFW.WriteAccess;
-using JALVOLIA.Util.DbRpt;
+using SCA.PersistenceFW.WriteAccess;
+using SCA.Util.DbRpt;
 using JALVOLIAUtilStdLibDotNet;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     // API methods for the MODEL Object
     public interface IEOMModel : IEOMCoreObject

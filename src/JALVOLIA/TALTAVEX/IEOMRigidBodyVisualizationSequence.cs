@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// Typed list of IEOMRigidBodyVisualization; ToString prints each item followed by one space,

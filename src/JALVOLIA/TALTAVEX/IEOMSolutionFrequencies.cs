@@ -1,6 +1,6 @@
 using System;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
 	/// <summary>
 	/// Frequency settings for a solution, chosen by one of several methods; each set/get pair below

@@ -1,4 +1,4 @@
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
 	/// <summary>
 	/// Scenario for the Spf solver, which adds only an input file setting.

@@ -1,4 +1,4 @@
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
 	/// <summary>
 	/// Connector that carries a stiffness value with units.

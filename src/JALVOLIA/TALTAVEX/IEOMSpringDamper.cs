@@ -1,4 +1,4 @@
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
 	/// <summary>
 	/// Connector that carries both stiffness and damping, each set, read, checked and cleared on

@@ -1,4 +1,4 @@
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
 	/// <summary>
 	/// Plot of result data sets, which can be a single state or a transient range stepped by an

@@ -1,6 +1,6 @@
-using JALVOLIA.Util.Units;
+using SCA.Util.Units;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
 	/// <summary>
 	/// Tie connector between a fixed and a floating instance, with main and auxiliary tie pair

@@ -1,6 +1,6 @@
-using JALVOLIA.Util.Units;
+using SCA.Util.Units;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
 	/// <summary>
 	/// Total load output with a grid ID and a reference location.

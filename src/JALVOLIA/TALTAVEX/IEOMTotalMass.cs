@@ -1,6 +1,6 @@
-using JALVOLIA.Util.Units;
+using SCA.Util.Units;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
 	/// <summary>
 	/// Total mass output with the same grid and reference location shape as total load.

@@ -1,8 +1,8 @@
 using System;
 using System.Collections.Generic;
-using JALVOLIA.TypesAndRecords.VF;
+using SCA.TypesAndRecords.VF;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// Typed list of IEOMTopologyDesignRegion; ToString prints the items in brackets with a space

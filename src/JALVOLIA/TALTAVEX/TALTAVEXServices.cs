@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// Typed list of IEOMAEMProcess with the same bracketed, space-separated ToString as the other

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// Typed list of IEOMBehaviorProperty; ToString wraps the items in brackets and puts a space

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 
-namespace JALVOLIA.TALTAVEX
+namespace SCA.TALTAVEX
 {
     /// <summary>
     /// Typed list of IEOMRegion; ToString gives "[" + each item and a space + "]", so an empty list

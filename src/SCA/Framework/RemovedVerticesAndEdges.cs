@@ -9,11 +9,11 @@ namespace SCA.Framework
     /// The three GUID lists describe what a removal took out: the vertices themselves, and the
     /// edges downstream and upstream of them.
     /// </summary>
-    public SCA.Framework.SCAGUIDSequence removedVertices;
+    public SCA.SCAGUIDSequence removedVertices;
 
-    public SCA.Framework.SCAGUIDSequence downstream;
+    public SCA.SCAGUIDSequence downstream;
 
-    public SCA.Framework.SCAGUIDSequence upstream;
+    public SCA.SCAGUIDSequence upstream;
 
   }
 

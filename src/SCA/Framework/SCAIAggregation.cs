@@ -8,9 +8,9 @@ namespace SCA.Framework
     /// The nref argument is passed through unchanged. AggregationType selects how the inner service
     /// is combined.
     /// </summary>
-    SCA.Framework.SCAResult setAggregationOn(SCA.Framework.SCAIService spService, SCA.Framework.AggregationType innerType, System.Int32 nref);
+    SCA.SCAResult setAggregationOn(SCA.SCAIService spService, SCA.Framework.AggregationType innerType, System.Int32 nref);
 
-    SCA.Framework.SCAResult setAggregationOff();
+    SCA.SCAResult setAggregationOff();
 
   }
 

@@ -8,9 +8,9 @@ namespace SCA.Framework
     /// Both type and extraInterfaces are passed by ref, so the aggregator can read them and also
     /// replace them.
     /// </summary>
-    SCA.Framework.SCAIService getAggregatedInterface(System.String name, System.String context, ref SCA.Framework.AggregationType type, ref SCA.Framework.SCAStringSequence extraInterfaces);
+    SCA.SCAIService getAggregatedInterface(System.String name, System.String context, ref SCA.Framework.AggregationType type, ref SCA.SCAStringSequence extraInterfaces);
 
-    void reportAggregationError(SCA.Framework.SCAResult error);
+    void reportAggregationError(SCA.SCAResult error);
 
   }
 

@@ -8,13 +8,13 @@ namespace SCA.Framework
   public interface SCAIBaseTask : SCAIService
   {
 
-    void setInput(SCA.Framework.SCAAnySequence input);
+    void setInput(SCA.SCAAnySequence input);
 
-    SCA.Framework.SCAAnySequence getInput();
+    SCA.SCAAnySequence getInput();
 
-    void setOutput(SCA.Framework.SCAAnySequence output);
+    void setOutput(SCA.SCAAnySequence output);
 
-    SCA.Framework.SCAAnySequence getOutput();
+    SCA.SCAAnySequence getOutput();
 
     SCA.Framework.TaskStatus getStatus();
 
@@ -22,9 +22,9 @@ namespace SCA.Framework
 
     System.Double getProgress();
 
-    void setErrorInfo(SCA.Framework.SCAResult info);
+    void setErrorInfo(SCA.SCAResult info);
 
-    SCA.Framework.SCAResult getErrorInfo();
+    SCA.SCAResult getErrorInfo();
 
     System.Int64 getTaskID();
 
@@ -40,14 +40,14 @@ namespace SCA.Framework
 
     System.Int64 getCancelChannel();
 
-    SCA.Framework.SCAResult cancel();
+    SCA.SCAResult cancel();
 
     System.Boolean isCancelled();
 
     /// <summary>
     /// The waitInQueue flag decides whether waiting also covers the time the task spends queued.
     /// </summary>
-    SCA.Framework.SCAResult wait(System.Boolean waitInQueue);
+    SCA.SCAResult wait(System.Boolean waitInQueue);
 
     void setStatus(SCA.Framework.TaskStatus status);
 

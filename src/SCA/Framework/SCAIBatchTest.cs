@@ -4,7 +4,7 @@ namespace SCA.Framework
   public interface SCAIBatchTest : SCAIService
   {
 
-    SCA.Framework.SCAResult runBatchTest(SCA.Framework.SCAStringSequence args);
+    SCA.SCAResult runBatchTest(SCA.SCAStringSequence args);
 
   }
 

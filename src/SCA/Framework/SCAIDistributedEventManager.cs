@@ -4,16 +4,16 @@ namespace SCA.Framework
   public interface SCAIDistributedEventManager : SCAIService
   {
 
-    SCA.Framework.SCAResult createGlobalDomain(System.String dName, out System.Int64 dID);
+    SCA.SCAResult createGlobalDomain(System.String dName, out System.Int64 dID);
 
-    SCA.Framework.SCAResult createGlobalChannel(out System.Int64 cID);
+    SCA.SCAResult createGlobalChannel(out System.Int64 cID);
 
     /// <summary>
     /// The channelDomainID argument accepts either a channel ID or a domain ID.
     /// </summary>
-    SCA.Framework.SCAResult setPersistentDeliveryofEvents(System.Int64 channelDomainID, System.Boolean isPersistent);
+    SCA.SCAResult setPersistentDeliveryofEvents(System.Int64 channelDomainID, System.Boolean isPersistent);
 
-    SCA.Framework.SCAResult enableEventDelivery(System.Int64 channelDomainID, System.Boolean enable);
+    SCA.SCAResult enableEventDelivery(System.Int64 channelDomainID, System.Boolean enable);
 
   }
 

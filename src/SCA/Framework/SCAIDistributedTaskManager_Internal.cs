@@ -20,7 +20,7 @@ namespace SCA.Framework
 	/// Contract for starting tasks on other kernels. Every call reports its status through the
 	/// returned SCAResult, and any task ID comes back through the out or ref argument.
 	/// </summary>
-	public interface SCAIDistributedTaskManager_Internal : SCA.Framework.SCAIService
+	public interface SCAIDistributedTaskManager_Internal : SCA.SCAIService
 	{
 		/// <summary>
 		/// The task is named by its factory and implementation name. Its ID is returned through

@@ -2,7 +2,7 @@
 
 #pragma warning disable 1591
 
-namespace SCA.Framework
+namespace SCA
 {
 	using System;
 	using Int8 = System.SByte;

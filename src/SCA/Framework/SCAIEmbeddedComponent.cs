@@ -20,7 +20,7 @@ namespace SCA.Framework
 	/// A component loaded inside another, which can be asked whether it may unload before it is
 	/// unloaded.
 	/// </summary>
-	public interface SCAIEmbeddedComponent : SCA.Framework.SCAIService
+	public interface SCAIEmbeddedComponent : SCA.SCAIService
 	{
 		/// <summary>
 		/// Returns a status only and unloads nothing.

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Hands out embedded components by name.
 	/// </summary>
-	public interface SCAIEmbeddedComponentManager : SCA.Framework.SCAIService
+	public interface SCAIEmbeddedComponentManager : SCA.SCAIService
 	{
 		/// <summary>
 		/// The caller passes the wanted service names, and the component comes back through out.

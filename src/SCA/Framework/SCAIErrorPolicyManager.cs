@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Holds error policies and the actions attached to each one.
 	/// </summary>
-	public interface SCAIErrorPolicyManager : SCA.Framework.SCAIService
+	public interface SCAIErrorPolicyManager : SCA.SCAIService
 	{
 		/// <summary>
 		/// The table is given as a path to an XML file, not as in-memory content.

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Receives exceptions raised while events are handled. They arrive as text only.
 	/// </summary>
-	public interface SCAIEventExceptionListener : SCA.Framework.SCAIService
+	public interface SCAIEventExceptionListener : SCA.SCAIService
 	{
 		/// <summary>
 		/// Returns void, so the listener cannot report a failure back.

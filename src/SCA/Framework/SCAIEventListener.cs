@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// A component that receives events.
 	/// </summary>
-	public interface SCAIEventListener : SCA.Framework.SCAIService
+	public interface SCAIEventListener : SCA.SCAIService
 	{
 		/// <summary>
 		/// The returned status goes back to the event manager after the event is handled.

@@ -4,48 +4,48 @@ namespace SCA.Framework
   public interface SCAIEventManager : SCAIService
   {
 
-    SCA.Framework.SCAResult createInternalDomain(System.String dName, out System.Int64 dID);
+    SCA.SCAResult createInternalDomain(System.String dName, out System.Int64 dID);
 
     /// <summary>
     /// eID is the event type. Listeners whose eFilter does not match it do not receive it.
     /// </summary>
-    SCA.Framework.SCAResult postEvent(System.Int64 channelDomainID, System.Int32 eID, SCA.Framework.SCAAny data);
+    SCA.SCAResult postEvent(System.Int64 channelDomainID, System.Int32 eID, SCA.SCAAny data);
 
-    SCA.Framework.SCAResult postTaskEvent(System.Int64 channelDomainID, System.Int32 eID, SCA.Framework.SCAIBaseTask data);
+    SCA.SCAResult postTaskEvent(System.Int64 channelDomainID, System.Int32 eID, SCA.Framework.SCAIBaseTask data);
 
-    SCA.Framework.SCAResult postSCAThreadEvent(System.Int64 channelDomainID, System.Int32 eID, SCA.Framework.SCAAny data);
+    SCA.SCAResult postSCAThreadEvent(System.Int64 channelDomainID, System.Int32 eID, SCA.SCAAny data);
 
-    SCA.Framework.SCAResult deleteChannel(System.Int64 cID);
+    SCA.SCAResult deleteChannel(System.Int64 cID);
 
-    SCA.Framework.SCAResult deleteDomain(System.Int64 dID);
+    SCA.SCAResult deleteDomain(System.Int64 dID);
 
     /// <summary>
     /// Registration creates a channel and returns its cID. That cID is what deregisterListener
     /// takes.
     /// </summary>
-    SCA.Framework.SCAResult registerListenerWithDomain(System.Int64 dID, SCA.Framework.SCAIEventListener iListener, System.Int32 lPriority, System.Int32 eFilter, out System.Int64 cID);
+    SCA.SCAResult registerListenerWithDomain(System.Int64 dID, SCA.Framework.SCAIEventListener iListener, System.Int32 lPriority, System.Int32 eFilter, out System.Int64 cID);
 
     /// <summary>
     /// The SCAThread variant also takes a resource priority and a task.
     /// </summary>
-    SCA.Framework.SCAResult registerSCAThreadListener(System.Int64 dID, SCA.Framework.SCAIEventListener iListener, System.Int32 lPriority, System.Int32 eFilter, System.Int32 resourcePriority, SCA.Framework.SCAIBaseTask task, out System.Int64 cID);
+    SCA.SCAResult registerSCAThreadListener(System.Int64 dID, SCA.Framework.SCAIEventListener iListener, System.Int32 lPriority, System.Int32 eFilter, System.Int32 resourcePriority, SCA.Framework.SCAIBaseTask task, out System.Int64 cID);
 
-    SCA.Framework.SCAResult deregisterListener(System.Int64 cID);
+    SCA.SCAResult deregisterListener(System.Int64 cID);
 
     /// <summary>
     /// Capacity can be set as an event count or in bytes.
     /// </summary>
-    SCA.Framework.SCAResult setPersistentDomainCapacity(System.Int64 dID, System.Int32 capacity);
+    SCA.SCAResult setPersistentDomainCapacity(System.Int64 dID, System.Int32 capacity);
 
-    SCA.Framework.SCAResult setPersistentDomainCapacityInBytes(System.Int64 dID, System.Int32 capacityInBytes);
+    SCA.SCAResult setPersistentDomainCapacityInBytes(System.Int64 dID, System.Int32 capacityInBytes);
 
-    SCA.Framework.SCAResult reconfigureSCAThreadListener(System.Int64 dID, System.Int64 cID, SCA.Framework.SCAIEventListener iListener, System.Int32 lPriority, System.Int32 eFilter, System.Int32 resourcePriority, SCA.Framework.SCAIBaseTask task);
+    SCA.SCAResult reconfigureSCAThreadListener(System.Int64 dID, System.Int64 cID, SCA.Framework.SCAIEventListener iListener, System.Int32 lPriority, System.Int32 eFilter, System.Int32 resourcePriority, SCA.Framework.SCAIBaseTask task);
 
-    SCA.Framework.SCAResult getDomainName(System.Int64 dID, out System.String dName);
+    SCA.SCAResult getDomainName(System.Int64 dID, out System.String dName);
 
-    SCA.Framework.SCAResult replaceEvent(System.Int64 chanID, System.Int64 eventID, System.Int32 newEventType, SCA.Framework.SCAAny newData);
+    SCA.SCAResult replaceEvent(System.Int64 chanID, System.Int64 eventID, System.Int32 newEventType, SCA.SCAAny newData);
 
-    SCA.Framework.SCAResult cancelEvent(System.Int64 cID, System.Int64 eID);
+    SCA.SCAResult cancelEvent(System.Int64 cID, System.Int64 eID);
 
   }
 

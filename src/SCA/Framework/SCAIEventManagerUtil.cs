@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Utility access to the event manager.
 	/// </summary>
-	public interface SCAIEventManagerUtil : SCA.Framework.SCAIService
+	public interface SCAIEventManagerUtil : SCA.SCAIService
 	{
 		/// <summary>
 		/// Drops this side's reference to the master event manager.

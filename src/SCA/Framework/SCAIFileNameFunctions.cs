@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Completes a bare executable or library name into a full file name.
 	/// </summary>
-	public interface SCAIFileNameFunctions : SCA.Framework.SCAIService
+	public interface SCAIFileNameFunctions : SCA.SCAIService
 	{
 		/// <summary>
 		/// The input is never modified. The result comes back in a separate out string.

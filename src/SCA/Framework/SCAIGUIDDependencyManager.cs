@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// A directed graph of objects keyed by SCAGUID, with a global revision counter.
 	/// </summary>
-	public interface SCAIGUIDDependencyManager : SCA.Framework.SCAIService
+	public interface SCAIGUIDDependencyManager : SCA.SCAIService
 	{
 		/// <summary>
 		/// Returns the counter value after the increment.
@@ -31,48 +31,48 @@ namespace SCA.Framework
 		/// <summary>
 		/// Stores, for each object, the revision at which it last changed.
 		/// </summary>
-		SCAResult setLastUpdateRevision(SCA.Framework.SCAGUID objID, UInt64 revNo);
+		SCAResult setLastUpdateRevision(SCA.SCAGUID objID, UInt64 revNo);
 
-		SCAResult getLastUpdateRevision(SCA.Framework.SCAGUID objID, out UInt64 rev);
+		SCAResult getLastUpdateRevision(SCA.SCAGUID objID, out UInt64 rev);
 
 		SCAResult getLowestRevisionNumberInGraph(out UInt64 rev);
 
-		SCAResult addVertex(SCA.Framework.SCAGUID vertex);
+		SCAResult addVertex(SCA.SCAGUID vertex);
 
 		/// <summary>
 		/// alreadySet is true when the edge existed before the call, so a repeated call adds
 		/// nothing.
 		/// </summary>
-		SCAResult setDependency(SCA.Framework.SCAGUID indepObjID, SCA.Framework.SCAGUID depenObjID, out bool alreadySet);
+		SCAResult setDependency(SCA.SCAGUID indepObjID, SCA.SCAGUID depenObjID, out bool alreadySet);
 
-		SCAResult removeDependency(SCA.Framework.SCAGUID obj1ID, SCA.Framework.SCAGUID obj2ID);
+		SCAResult removeDependency(SCA.SCAGUID obj1ID, SCA.SCAGUID obj2ID);
 
 		/// <summary>
 		/// Returns what was removed instead of an SCAResult.
 		/// </summary>
-		RemovedVerticesAndEdges removeVertex(SCA.Framework.SCAGUID objID);
+		RemovedVerticesAndEdges removeVertex(SCA.SCAGUID objID);
 
 		/// <summary>
 		/// Direct neighbours only. The getAll variants below walk the whole reachable set.
 		/// </summary>
-		SCAResult getDownstreamNodes(SCA.Framework.SCAGUID objID, out SCAGUIDSequence downstreamNodes);
+		SCAResult getDownstreamNodes(SCA.SCAGUID objID, out SCAGUIDSequence downstreamNodes);
 
-		SCAResult getAllDownstreamNodes(SCA.Framework.SCAGUID objID, out SCAGUIDSequence allDownstreamNodes);
+		SCAResult getAllDownstreamNodes(SCA.SCAGUID objID, out SCAGUIDSequence allDownstreamNodes);
 
 		/// <summary>
 		/// Fills both the downstream set and the end nodes of that set in one walk.
 		/// </summary>
-		SCAResult getAllDownstreamAndEndNodes(SCA.Framework.SCAGUID objID, out SCAGUIDSequence downStream, out SCAGUIDSequence endNodes);
+		SCAResult getAllDownstreamAndEndNodes(SCA.SCAGUID objID, out SCAGUIDSequence downStream, out SCAGUIDSequence endNodes);
 
-		SCAResult getUpstreamNodes(SCA.Framework.SCAGUID objID, out SCAGUIDSequence upstreamNodes);
+		SCAResult getUpstreamNodes(SCA.SCAGUID objID, out SCAGUIDSequence upstreamNodes);
 
-		SCAResult getAllUpstreamNodes(SCA.Framework.SCAGUID objID, out SCAGUIDSequence allUpstreamNodes);
+		SCAResult getAllUpstreamNodes(SCA.SCAGUID objID, out SCAGUIDSequence allUpstreamNodes);
 
 		/// <summary>
 		/// The order is limited to what can be reached from objID. getGraphTopologicalSort covers
 		/// the whole graph.
 		/// </summary>
-		SCAResult getTopologicalSort(SCA.Framework.SCAGUID objID, out SCAGUIDSequence topologicalSort);
+		SCAResult getTopologicalSort(SCA.SCAGUID objID, out SCAGUIDSequence topologicalSort);
 
 		void clear();
 
@@ -94,18 +94,18 @@ namespace SCA.Framework
 
 		SCAResult setGraphFromBoostTextArchive(String graph);
 
-		SCAResult getAllNodesInComponent(SCA.Framework.SCAGUID objID, out SCAGUIDSequence allNodes);
+		SCAResult getAllNodesInComponent(SCA.SCAGUID objID, out SCAGUIDSequence allNodes);
 
-		RemovedVerticesAndEdges removeVertices(SCA.Framework.SCAGUIDSequence objSeq);
+		RemovedVerticesAndEdges removeVertices(SCA.SCAGUIDSequence objSeq);
 
-		SCAResult isInGraph(SCA.Framework.SCAGUID objID, out bool isInGraph);
+		SCAResult isInGraph(SCA.SCAGUID objID, out bool isInGraph);
 
 		/// <summary>
 		/// Swaps in new GUIDs across the graph that starts at rootObj.
 		/// </summary>
-		SCAResult replaceGraphWithNewGUIDs(SCA.Framework.SCAGUIDSequence newGUIDs, SCA.Framework.SCAGUID rootObj);
+		SCAResult replaceGraphWithNewGUIDs(SCA.SCAGUIDSequence newGUIDs, SCA.SCAGUID rootObj);
 
-		SCA.Framework.SCAGUIDSequence getAllNodesInGraph();
+		SCA.SCAGUIDSequence getAllNodesInGraph();
 
 		void internal_debug_printSizes();
 
@@ -119,12 +119,12 @@ namespace SCA.Framework
 		/// <summary>
 		/// nodeInserted is false when the vertex was already present.
 		/// </summary>
-		SCAResult addVertexEx(SCA.Framework.SCAGUID vertex, out bool nodeInserted);
+		SCAResult addVertexEx(SCA.SCAGUID vertex, out bool nodeInserted);
 
 		/// <summary>
 		/// Also reports whether each endpoint had to be inserted.
 		/// </summary>
-		SCAResult setDependencyEx(SCA.Framework.SCAGUID indepObjID, SCA.Framework.SCAGUID depenObjID, out bool alreadySet, out bool indepObjInserted, out bool depObjInserted);
+		SCAResult setDependencyEx(SCA.SCAGUID indepObjID, SCA.SCAGUID depenObjID, out bool alreadySet, out bool indepObjInserted, out bool depObjInserted);
 
 		/// <summary>
 		/// Sets how circular references are checked on later edge additions.
@@ -141,7 +141,7 @@ namespace SCA.Framework
 		/// <summary>
 		/// Renames one vertex in place.
 		/// </summary>
-		SCAResult replaceGUID(SCA.Framework.SCAGUID currentGUID, SCA.Framework.SCAGUID newGUID);
+		SCAResult replaceGUID(SCA.SCAGUID currentGUID, SCA.SCAGUID newGUID);
 	}
 }
 #pragma warning restore 1591

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Reads typed values from a stream, matching SCAIOutStream method for method.
 	/// </summary>
-	public interface SCAIInStream : SCA.Framework.SCAIStream, SCA.Framework.SCAIService
+	public interface SCAIInStream : SCA.Framework.SCAIStream, SCA.SCAIService
 	{
 		/// <summary>
 		/// Turns on byte swapping. It affects reads made after this call.

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// The entry point to the kernel's core services.
 	/// </summary>
-	public interface SCAIKernelAccess : SCA.Framework.SCAIService
+	public interface SCAIKernelAccess : SCA.SCAIService
 	{
 		/// <summary>
 		/// Each getter returns its service through out and reports failure in the SCAResult.

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Reads a debug option.
 	/// </summary>
-	public interface SCAIKernelDebug : SCA.Framework.SCAIService
+	public interface SCAIKernelDebug : SCA.SCAIService
 	{
 		/// <summary>
 		/// The default and the list of valid values are supplied by the caller. The chosen value

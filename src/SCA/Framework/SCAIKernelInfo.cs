@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Kernel version and build details.
 	/// </summary>
-	public interface SCAIKernelInfo : SCA.Framework.SCAIService
+	public interface SCAIKernelInfo : SCA.SCAIService
 	{
 		/// <summary>
 		/// Version parts come back as strings, not numbers.

@@ -8,13 +8,13 @@ namespace SCA.Framework
     /// Creation reports failure differently from destroyServiceInstance, because it returns void
     /// rather than an SCAResult.
     /// </summary>
-    void createServiceInstance(System.Int32 serviceID, System.Int32 iMin, System.Int32 iMax, System.Int32 iCur, SCA.Framework.SCAIServiceProvider spProvider, out SCA.Framework.SCAIService spService, out System.Int32 iActualVer, out System.String sLicense);
+    void createServiceInstance(System.Int32 serviceID, System.Int32 iMin, System.Int32 iMax, System.Int32 iCur, SCA.Framework.SCAIServiceProvider spProvider, out SCA.SCAIService spService, out System.Int32 iActualVer, out System.String sLicense);
 
-    SCA.Framework.SCAResult destroyServiceInstance(SCA.Framework.SCAIService pService);
+    SCA.SCAResult destroyServiceInstance(SCA.SCAIService pService);
 
     void releaseLib();
 
-    SCA.Framework.SCAResult onInitialize();
+    SCA.SCAResult onInitialize();
 
     void getLibType(out SCA.Framework.Constants.LibraryType iType);
 
@@ -23,7 +23,7 @@ namespace SCA.Framework
     /// </summary>
     void createSCABinServiceInstance(System.Int32 serviceID, System.Int32 iMin, System.Int32 iMax, System.Int32 iCur, SCA.Framework.SCAIServiceProvider spProvider, out System.IntPtr p, out System.Int32 iActualVer, out System.String sLicense);
 
-    SCA.Framework.SCAResult destroySCABinServiceInstance(System.IntPtr pService);
+    SCA.SCAResult destroySCABinServiceInstance(System.IntPtr pService);
 
   }
 

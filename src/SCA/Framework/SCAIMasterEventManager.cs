@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Spreads global domains, channels and events across kernels.
 	/// </summary>
-	public interface SCAIMasterEventManager : SCA.Framework.SCAIService
+	public interface SCAIMasterEventManager : SCA.SCAIService
 	{
 		SCAResult propagateGlobalDomain(String dName, Int64 dID);
 

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Turns SCAResult codes into localized messages.
 	/// </summary>
-	public interface SCAIMessageDispatcher : SCA.Framework.SCAIService
+	public interface SCAIMessageDispatcher : SCA.SCAIService
 	{
 		SCAResult setDefaultLocale(String locale);
 

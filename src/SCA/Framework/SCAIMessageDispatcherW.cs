@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// A variant that has only the basic calls, without the Opt forms.
 	/// </summary>
-	public interface SCAIMessageDispatcherW : SCA.Framework.SCAIService
+	public interface SCAIMessageDispatcherW : SCA.SCAIService
 	{
 		SCAResult setDefaultLocale(String locale);
 

@@ -15,7 +15,7 @@ namespace SCA.Framework
 
     System.Boolean getBufferingStatus();
 
-    SCA.Framework.SCAResult setBufferingStatus(System.Boolean bufferingOption);
+    SCA.SCAResult setBufferingStatus(System.Boolean bufferingOption);
 
     System.Boolean isListenerBufferable();
 

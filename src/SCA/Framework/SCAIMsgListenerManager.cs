@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Registers message listeners.
 	/// </summary>
-	public interface SCAIMsgListenerManager : SCA.Framework.SCAIService
+	public interface SCAIMsgListenerManager : SCA.SCAIService
 	{
 		/// <summary>
 		/// Each listener is registered with its own locale.

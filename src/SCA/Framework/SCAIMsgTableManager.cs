@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Message tables identified by file base name.
 	/// </summary>
-	public interface SCAIMsgTableManager : SCA.Framework.SCAIService
+	public interface SCAIMsgTableManager : SCA.SCAIService
 	{
 		/// <summary>
 		/// Later lookups use the Int32 ID returned here.

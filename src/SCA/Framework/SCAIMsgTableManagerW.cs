@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Same as SCAIMsgTableManager except for the type of string returned.
 	/// </summary>
-	public interface SCAIMsgTableManagerW : SCA.Framework.SCAIService
+	public interface SCAIMsgTableManagerW : SCA.SCAIService
 	{
 		/// <summary>
 		/// Same contract as the other table manager: the name goes in and an Int32 ID comes back.

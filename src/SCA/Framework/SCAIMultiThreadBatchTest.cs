@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Runs a batch test across several threads.
 	/// </summary>
-	public interface SCAIMultiThreadBatchTest : SCA.Framework.SCAIService
+	public interface SCAIMultiThreadBatchTest : SCA.SCAIService
 	{
 		/// <summary>
 		/// The arguments go in as a sequence, and the output comes back as one string.

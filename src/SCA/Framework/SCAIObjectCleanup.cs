@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// An object that can be told to release what it holds.
 	/// </summary>
-	public interface SCAIObjectCleanup : SCA.Framework.SCAIService
+	public interface SCAIObjectCleanup : SCA.SCAIService
 	{
 		/// <summary>
 		/// Reports the outcome of the cleanup through SCAResult.

@@ -19,41 +19,41 @@ namespace SCA.Framework
 	/// <summary>
 	/// A dependency graph of live service objects.
 	/// </summary>
-	public interface SCAIObjectDependencyManager : SCA.Framework.SCAIService
+	public interface SCAIObjectDependencyManager : SCA.SCAIService
 	{
 		/// <summary>
 		/// alreadySet is true when the edge existed before the call.
 		/// </summary>
-		SCAResult setDependency(SCA.Framework.SCAIService indepObj, SCA.Framework.SCAIService depenObject, out bool alreadySet);
+		SCAResult setDependency(SCA.SCAIService indepObj, SCA.SCAIService depenObject, out bool alreadySet);
 
-		SCAResult removeDependency(SCA.Framework.SCAIService obj1, SCA.Framework.SCAIService obj2);
+		SCAResult removeDependency(SCA.SCAIService obj1, SCA.SCAIService obj2);
 
 		/// <summary>
 		/// Returns the object directly, with no SCAResult.
 		/// </summary>
-		SCA.Framework.SCAIService getObject(Int64 objID);
+		SCA.SCAIService getObject(Int64 objID);
 
 		/// <summary>
 		/// Each query has an Int64 form and an object form.
 		/// </summary>
 		SCAObjectSequence getDependentsOfId(Int64 objID);
 
-		SCAObjectSequence getDependentsOfObject(SCA.Framework.SCAIService obj);
+		SCAObjectSequence getDependentsOfObject(SCA.SCAIService obj);
 
 		SCAObjectSequence getDependsOnId(Int64 objID);
 
-		SCAObjectSequence getDependsOnObject(SCA.Framework.SCAIService obj);
+		SCAObjectSequence getDependsOnObject(SCA.SCAIService obj);
 
 		/// <summary>
 		/// The getAll forms go beyond direct neighbours.
 		/// </summary>
 		SCAObjectSequence getAllDependsOnId(Int64 objID);
 
-		SCAObjectSequence getAllDependsOnObject(SCA.Framework.SCAIService obj);
+		SCAObjectSequence getAllDependsOnObject(SCA.SCAIService obj);
 
 		SCAObjectSequence getTopologicalSortFromId(Int64 objID);
 
-		SCAObjectSequence getTopologicalSortFromObject(SCA.Framework.SCAIService obj);
+		SCAObjectSequence getTopologicalSortFromObject(SCA.SCAIService obj);
 
 		void clear();
 

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Issues object IDs.
 	/// </summary>
-	public interface SCAIObjectIDManager : SCA.Framework.SCAIService
+	public interface SCAIObjectIDManager : SCA.SCAIService
 	{
 		/// <summary>
 		/// The new ID comes back through out, with the status in the SCAResult.

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Tracks live objects so they can be collected.
 	/// </summary>
-	public interface SCAIObjectTracking : SCA.Framework.SCAIService
+	public interface SCAIObjectTracking : SCA.SCAIService
 	{
 		/// <summary>
 		/// The count is a UInt32, so it cannot be negative.

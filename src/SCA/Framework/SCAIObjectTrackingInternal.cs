@@ -19,12 +19,12 @@ namespace SCA.Framework
 	/// <summary>
 	/// Adds an object to tracking.
 	/// </summary>
-	public interface SCAIObjectTrackingInternal : SCA.Framework.SCAIService
+	public interface SCAIObjectTrackingInternal : SCA.SCAIService
 	{
 		/// <summary>
 		/// Adds one object per call.
 		/// </summary>
-		SCAResult addObject(SCA.Framework.SCAIService trackedObject);
+		SCAResult addObject(SCA.SCAIService trackedObject);
 	}
 }
 #pragma warning restore 1591

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Writes typed values. Each call mirrors a read in SCAIInStream.
 	/// </summary>
-	public interface SCAIOutStream : SCA.Framework.SCAIStream, SCA.Framework.SCAIService
+	public interface SCAIOutStream : SCA.Framework.SCAIStream, SCA.SCAIService
 	{
 		SCAResult writeInt8(SByte value);
 

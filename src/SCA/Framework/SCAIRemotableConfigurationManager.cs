@@ -8,27 +8,27 @@ namespace SCA.Framework
     /// These mirror the configuration manager getters under remote names. The arguments follow the
     /// same rules.
     /// </summary>
-    SCA.Framework.SCAResult remoteGetInt(System.String configName, System.String variableName, out System.Int64 value);
+    SCA.SCAResult remoteGetInt(System.String configName, System.String variableName, out System.Int64 value);
 
-    SCA.Framework.SCAResult remoteGetReal(System.String configName, System.String variableName, out System.Double value);
+    SCA.SCAResult remoteGetReal(System.String configName, System.String variableName, out System.Double value);
 
-    SCA.Framework.SCAResult remoteGetBool(System.String configName, System.String variableName, out System.Boolean value);
+    SCA.SCAResult remoteGetBool(System.String configName, System.String variableName, out System.Boolean value);
 
-    SCA.Framework.SCAResult remoteGetString(System.String configName, System.String variableName, System.Boolean expandVariables, out System.String value);
+    SCA.SCAResult remoteGetString(System.String configName, System.String variableName, System.Boolean expandVariables, out System.String value);
 
-    SCA.Framework.SCAResult remoteGetIntSequence(System.String configName, System.String variableName, out SCA.Framework.SCAInt64Sequence value);
+    SCA.SCAResult remoteGetIntSequence(System.String configName, System.String variableName, out SCA.SCAInt64Sequence value);
 
-    SCA.Framework.SCAResult remoteGetRealSequence(System.String configName, System.String variableName, out SCA.Framework.SCAReal64Sequence value);
+    SCA.SCAResult remoteGetRealSequence(System.String configName, System.String variableName, out SCA.SCAReal64Sequence value);
 
-    SCA.Framework.SCAResult remoteGetBoolSequence(System.String configName, System.String variableName, out SCA.Framework.SCABoolSequence value);
+    SCA.SCAResult remoteGetBoolSequence(System.String configName, System.String variableName, out SCA.SCABoolSequence value);
 
-    SCA.Framework.SCAResult remoteGetStringSequence(System.String configName, System.String variableName, System.Boolean expandVariables, out SCA.Framework.SCAUStringSequence value);
+    SCA.SCAResult remoteGetStringSequence(System.String configName, System.String variableName, System.Boolean expandVariables, out SCA.SCAUStringSequence value);
 
-    SCA.Framework.SCAResult remoteGetVariableList(System.String configName, System.String group, out SCA.Framework.SCAUStringSequence variables);
+    SCA.SCAResult remoteGetVariableList(System.String configName, System.String group, out SCA.SCAUStringSequence variables);
 
-    SCA.Framework.SCAResult remoteGetAnyValue(System.String configName, System.String variableName, out SCA.Framework.SCAAny value);
+    SCA.SCAResult remoteGetAnyValue(System.String configName, System.String variableName, out SCA.SCAAny value);
 
-    SCA.Framework.SCAResult remoteGetVariableType(System.String configName, System.String variableName, out SCA.Framework.Reflection.TypeCodeID id, out System.Boolean isSequence);
+    SCA.SCAResult remoteGetVariableType(System.String configName, System.String variableName, out SCA.Framework.Reflection.TypeCodeID id, out System.Boolean isSequence);
 
   }
 

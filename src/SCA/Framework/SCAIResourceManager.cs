@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Starts the resource manager.
 	/// </summary>
-	public interface SCAIResourceManager : SCA.Framework.SCAIService
+	public interface SCAIResourceManager : SCA.SCAIService
 	{
 		/// <summary>
 		/// Reports the result of initialization only.

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Read-only view of the security values.
 	/// </summary>
-	public interface SCAISecurityInfo : SCA.Framework.SCAIService
+	public interface SCAISecurityInfo : SCA.SCAIService
 	{
 		String getCEID();
 

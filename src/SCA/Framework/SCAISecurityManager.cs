@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Handles license requests and returns.
 	/// </summary>
-	public interface SCAISecurityManager : SCA.Framework.SCAIService
+	public interface SCAISecurityManager : SCA.SCAIService
 	{
 		/// <summary>
 		/// On failure the error text comes back through out.

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Service catalogs and component registration.
 	/// </summary>
-	public interface SCAIServiceCatalog : SCA.Framework.SCAIService
+	public interface SCAIServiceCatalog : SCA.SCAIService
 	{
 		/// <summary>
 		/// Returns an Int32 code and gives the error text through out.

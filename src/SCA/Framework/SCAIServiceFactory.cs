@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Creates service instances.
 	/// </summary>
-	public interface SCAIServiceFactory : SCA.Framework.SCAIService
+	public interface SCAIServiceFactory : SCA.SCAIService
 	{
 		/// <summary>
 		/// Receives the provider to use.

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Factory that returns an unmanaged pointer to the service.
 	/// </summary>
-	public interface SCAIServiceFactorySCABin : SCA.Framework.SCAIService
+	public interface SCAIServiceFactorySCABin : SCA.SCAIService
 	{
 		/// <summary>
 		/// Version bounds go in, and the version actually used comes back through iActualSBVer.

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Build and version details of a component.
 	/// </summary>
-	public interface SCAIServiceInfo : SCA.Framework.SCAIService
+	public interface SCAIServiceInfo : SCA.SCAIService
 	{
 		/// <summary>
 		/// Looks up one build value by name.

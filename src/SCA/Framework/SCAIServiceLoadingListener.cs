@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Notified when services load and unload.
 	/// </summary>
-	public interface SCAIServiceLoadingListener : SCA.Framework.SCAIService
+	public interface SCAIServiceLoadingListener : SCA.SCAIService
 	{
 		/// <summary>
 		/// The attributes are reported only on load.

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// The registry of service entries.
 	/// </summary>
-	public interface SCAIServiceManager : SCA.Framework.SCAIService
+	public interface SCAIServiceManager : SCA.SCAIService
 	{
 		/// <summary>
 		/// The entry is keyed by name plus major and minor version. iServiceID comes back through

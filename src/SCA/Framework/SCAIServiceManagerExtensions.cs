@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Extra hooks on the service manager.
 	/// </summary>
-	public interface SCAIServiceManagerExtensions : SCA.Framework.SCAIService
+	public interface SCAIServiceManagerExtensions : SCA.SCAIService
 	{
 		/// <summary>
 		/// Hands back the provider delegate through out.

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Looks up services by name and attribute string.
 	/// </summary>
-	public interface SCAIServiceProvider : SCA.Framework.SCAIService
+	public interface SCAIServiceProvider : SCA.SCAIService
 	{
 		SCAResult getService(String sName, String sAttr, out SCAIService spService);
 

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Resolves a service on behalf of another provider.
 	/// </summary>
-	public interface SCAIServiceProviderDelegate : SCA.Framework.SCAIService
+	public interface SCAIServiceProviderDelegate : SCA.SCAIService
 	{
 		/// <summary>
 		/// Receives the requesting provider explicitly.

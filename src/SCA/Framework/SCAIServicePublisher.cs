@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Publishes and unpublishes services.
 	/// </summary>
-	public interface SCAIServicePublisher : SCA.Framework.SCAIService
+	public interface SCAIServicePublisher : SCA.SCAIService
 	{
 		/// <summary>
 		/// sAttr is passed by ref and may be changed. Keep the returned iServiceID for

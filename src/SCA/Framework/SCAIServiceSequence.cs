@@ -31,7 +31,7 @@ namespace SCA.Framework
          // Empty gives "[]"; a null entry throws, because ToString is called on each item.
          string result = "[";
 
-         foreach (SCA.Framework.SCAIService it in this)
+         foreach (SCA.SCAIService it in this)
          {
             result += it.ToString() + " ";
          }

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Loads shared libraries and hands out handles to them.
 	/// </summary>
-	public interface SCAISharedLibraryManager : SCA.Framework.SCAIService
+	public interface SCAISharedLibraryManager : SCA.SCAIService
 	{
 		/// <summary>
 		/// Later calls take the Int32 handle returned here.

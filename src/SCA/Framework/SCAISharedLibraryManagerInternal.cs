@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// The library search paths.
 	/// </summary>
-	public interface SCAISharedLibraryManagerInternal : SCA.Framework.SCAIService
+	public interface SCAISharedLibraryManagerInternal : SCA.SCAIService
 	{
 		void addPath(String sPath);
 

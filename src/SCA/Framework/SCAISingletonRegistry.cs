@@ -19,19 +19,19 @@ namespace SCA.Framework
 	/// <summary>
 	/// Keeps singletons, found by implementation name.
 	/// </summary>
-	public interface SCAISingletonRegistry : SCA.Framework.SCAIService
+	public interface SCAISingletonRegistry : SCA.SCAIService
 	{
 		/// <summary>
 		/// Adds and removes take the service object itself.
 		/// </summary>
-		SCAResult addSingleton(SCA.Framework.SCAIService spService);
+		SCAResult addSingleton(SCA.SCAIService spService);
 
-		SCAResult removeSingleton(SCA.Framework.SCAIService spService);
+		SCAResult removeSingleton(SCA.SCAIService spService);
 
 		/// <summary>
 		/// Looks a singleton up by the implementation name.
 		/// </summary>
-		SCAResult getSingletonByImplName(String implName, out SCA.Framework.SCAIService spService);
+		SCAResult getSingletonByImplName(String implName, out SCA.SCAIService spService);
 	}
 }
 #pragma warning restore 1591

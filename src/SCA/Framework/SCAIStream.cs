@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Positioning shared by the in and out streams.
 	/// </summary>
-	public interface SCAIStream : SCA.Framework.SCAIService
+	public interface SCAIStream : SCA.SCAIService
 	{
 		/// <summary>
 		/// origin is given as a Byte code, not as an enum.

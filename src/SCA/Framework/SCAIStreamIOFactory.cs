@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Opens file streams.
 	/// </summary>
-	public interface SCAIStreamIOFactory : SCA.Framework.SCAIService
+	public interface SCAIStreamIOFactory : SCA.SCAIService
 	{
 		SCAResult createInStream(String filePath, out SCAIInStream spStream);
 

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Searches the system path.
 	/// </summary>
-	public interface SCAISystemPathAccess : SCA.Framework.SCAIService
+	public interface SCAISystemPathAccess : SCA.SCAIService
 	{
 		/// <summary>
 		/// Returns the path that was found through out.

@@ -7,7 +7,7 @@ namespace SCA.Framework
     /// <summary>
     /// The worker runs this method. Its result goes into the task's error information.
     /// </summary>
-    SCA.Framework.SCAResult doWork();
+    SCA.SCAResult doWork();
 
   }
 

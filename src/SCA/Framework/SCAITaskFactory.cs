@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Builds tasks from an implementation name and input.
 	/// </summary>
-	public interface SCAITaskFactory : SCA.Framework.SCAIService
+	public interface SCAITaskFactory : SCA.SCAIService
 	{
 		/// <summary>
 		/// The task comes back through out.

@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// A group of tasks with dependencies between them.
 	/// </summary>
-	public interface SCAITaskGroup : SCA.Framework.SCAIService
+	public interface SCAITaskGroup : SCA.SCAIService
 	{
 		/// <summary>
 		/// Each task gets an ID back, which is used later by removeTask and setDependent.

@@ -9,7 +9,7 @@ namespace SCA.Framework
     /// <summary>
     /// The empty output reports whether the source holds no more completed tasks.
     /// </summary>
-    SCA.Framework.SCAResult removeCompletedTask(System.Int64 taskID, out System.Boolean empty);
+    SCA.SCAResult removeCompletedTask(System.Int64 taskID, out System.Boolean empty);
 
   }
 

@@ -8,7 +8,7 @@ namespace SCA.Framework
     /// This variant receives its input and sets output and status itself, instead of reading them
     /// from task state.
     /// </summary>
-    SCA.Framework.SCAResult doWork(SCA.Framework.SCAAnySequence input, out SCA.Framework.SCAAnySequence output, out SCA.Framework.TaskStatus status);
+    SCA.SCAResult doWork(SCA.SCAAnySequence input, out SCA.SCAAnySequence output, out SCA.Framework.TaskStatus status);
 
   }
 

@@ -31,7 +31,7 @@ namespace SCA.Framework
          // Empty list gives "[]"; with items a and b, "[a b ]". Items must not be null.
          string result = "[";
 
-         foreach (SCA.Framework.SCAResult it in this)
+         foreach (SCA.SCAResult it in this)
          {
             result += it.ToString() + " ";
          }

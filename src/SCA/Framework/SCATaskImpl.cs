@@ -466,7 +466,7 @@ public abstract class SCATaskImpl : SCAITask, SCAIBaseTask, SCAIService, SCAIEve
 		if (m_eventManager == null) {
 			lock (m_dataLock) {
 				if (m_eventManager == null) {
-					SCAIService service = SCA.Framework.SystemProvider.getService("SCA.Framework.EventManager");
+					SCAIService service = SCA.SystemProvider.getService("SCA.Framework.EventManager");
 					m_eventManager = (SCAIEventManager)service.getInterface("SCA.Framework.SCAIEventManager");
 				}
 			}

@@ -13,7 +13,7 @@ namespace SCA.Framework
 
     public System.Int32 eID;
 
-    public SCA.Framework.SCAAny data;
+    public SCA.SCAAny data;
 
   }
 

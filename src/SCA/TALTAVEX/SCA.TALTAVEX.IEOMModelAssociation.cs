@@ -18,8 +18,8 @@ namespace SCA.TALTAVEX {
 		/// With useElementIndices true the values are positions within the mesh body rather than
 		/// element IDs; getUseElementIndices reports the mode that is stored.
 		/// </summary>
-		void  addElementAssociation (IEOMMeshBody spMeshBody, SCA.TALTAVEX.SCAUInt64Sequence elementIDs, bool useElementIndices);
-		void  removeElementAssociation (IEOMMeshBody spMeshBody, SCA.TALTAVEX.SCAUInt64Sequence elementIDs, bool useElementIndices);
+		void  addElementAssociation (IEOMMeshBody spMeshBody, SCA.SCAUInt64Sequence elementIDs, bool useElementIndices);
+		void  removeElementAssociation (IEOMMeshBody spMeshBody, SCA.SCAUInt64Sequence elementIDs, bool useElementIndices);
 		/// <summary>
 		/// Only geometry associations take a solverIgnore flag at the time they are added.
 		/// </summary>
@@ -33,12 +33,12 @@ namespace SCA.TALTAVEX {
 		/// meshIDs runs in parallel with elementIDs and tags each element with the mesh it belongs
 		/// to.
 		/// </summary>
-		void  addElementAssociationWithMeshId (IEOMMeshBody spMeshBody, SCA.TALTAVEX.SCAUInt64Sequence elementIDs, SCA.TALTAVEX.SCAUInt32Sequence meshIDs, bool useElementIndices);
+		void  addElementAssociationWithMeshId (IEOMMeshBody spMeshBody, SCA.SCAUInt64Sequence elementIDs, SCA.SCAUInt32Sequence meshIDs, bool useElementIndices);
 		SCA.TALTAVEX.IEOMModelApplicationRegion  getModelApplicationRegion();
 		SCA.TALTAVEX.IEOMObject  getAssociatedMaterialOrProperty();
 		SCA.TALTAVEX.AssociationScopeSequence  getScopes (IEOMObject spBodyOrMeshObject);
 		SCA.TALTAVEX.IEOMGeometrySequence  getGeometrySequenceByGeomBody (IEOMGeomBody spGeomBody);
-		SCA.TALTAVEX.SCAUInt64Sequence  getElementIDsForMeshBody (IEOMMeshBody spMeshBody);
+		SCA.SCAUInt64Sequence  getElementIDsForMeshBody (IEOMMeshBody spMeshBody);
 		bool  checksetElementIDsForMeshBody (IEOMMeshBody spMeshBody);
 		void  clearsetElementIDsForMeshBody (IEOMMeshBody spMeshBody);
 		SCA.TALTAVEX.AssociationType  getType();
@@ -56,8 +56,8 @@ namespace SCA.TALTAVEX {
 		/// Element IDs come back grouped by FE mesh; elementCounts gives how many IDs belong to
 		/// each mesh in spFEMeshes, in the same order.
 		/// </summary>
-		SCA.TALTAVEX.SCAUInt64Sequence  getElementIDsForMeshBodyGroupedByFEMeshes (IEOMMeshBody spMeshBody, out SCA.PersistenceFW.CAEData.IFEMeshSequence spFEMeshes, out SCAUInt64Sequence elementCounts);
-		void  addElementIDsByMeshIdForMeshBody (IEOMMeshBody spMeshBody, SCA.TALTAVEX.SCAUInt64Sequence elementIDs, SCA.TALTAVEX.SCAUInt32Sequence newMeshIDs);
+		SCA.SCAUInt64Sequence  getElementIDsForMeshBodyGroupedByFEMeshes (IEOMMeshBody spMeshBody, out SCA.PersistenceFW.CAEData.IFEMeshSequence spFEMeshes, out SCAUInt64Sequence elementCounts);
+		void  addElementIDsByMeshIdForMeshBody (IEOMMeshBody spMeshBody, SCA.SCAUInt64Sequence elementIDs, SCA.SCAUInt32Sequence newMeshIDs);
 	}
 
 	/// <summary>An interface for managing groups of ModelAssociations.</summary>

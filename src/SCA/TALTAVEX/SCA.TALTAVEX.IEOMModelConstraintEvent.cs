@@ -15,7 +15,7 @@ namespace SCA.TALTAVEX {
 		/// Orientation has a get but no set; the value comes from the default or user orientation
 		/// below.
 		/// </summary>
-		SCA.TALTAVEX.SCADoubleMatrix33  getOrientation();
+		SCA.SCADoubleMatrix33  getOrientation();
 		void  setRemoteLocation (IEOMRegion spRegion);
 		SCA.TALTAVEX.IEOMRegion  getRemoteLocation();
 		/// <summary>
@@ -39,16 +39,16 @@ namespace SCA.TALTAVEX {
 		/// Gives the id of the coordinate system without opening the object.
 		/// </summary>
 		ulong  getCoordinateSystemId();
-		void  setDefaultOrientation (SCA.TALTAVEX.SCADoubleMatrix33 orientation);
-		SCA.TALTAVEX.SCADoubleMatrix33  getDefaultOrientation();
+		void  setDefaultOrientation (SCA.SCADoubleMatrix33 orientation);
+		SCA.SCADoubleMatrix33  getDefaultOrientation();
 		bool  checksetDefaultOrientation();
 		void  clearsetDefaultOrientation();
 		/// <summary>
 		/// The user orientation and user Euler angles are stored separately from the default ones;
 		/// check and clear act on each pair alone.
 		/// </summary>
-		void  setUserOrientation (SCA.TALTAVEX.SCADoubleMatrix33 orientation);
-		SCA.TALTAVEX.SCADoubleMatrix33  getUserOrientation();
+		void  setUserOrientation (SCA.SCADoubleMatrix33 orientation);
+		SCA.SCADoubleMatrix33  getUserOrientation();
 		bool  checksetUserOrientation();
 		void  clearsetUserOrientation();
 		/// <summary>

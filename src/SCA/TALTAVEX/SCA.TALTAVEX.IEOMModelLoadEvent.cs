@@ -14,8 +14,8 @@ namespace SCA.TALTAVEX {
 		SCA.TALTAVEX.IEOMLoadDefinitionSet  getLoadDefinitionSet();
 		bool  checksetLoadDefinitionSet();
 		void  clearsetLoadDefinitionSet();
-		void  setOrientation (SCA.TALTAVEX.SCADoubleMatrix33 orientation);
-		SCA.TALTAVEX.SCADoubleMatrix33  getOrientation();
+		void  setOrientation (SCA.SCADoubleMatrix33 orientation);
+		SCA.SCADoubleMatrix33  getOrientation();
 		bool  checksetOrientation();
 		void  clearsetOrientation();
 		void  setRemoteLocation (IEOMRegion spRegion);

@@ -1,4 +1,4 @@
-namespace JALVOLIA.PersistenceFW.CAEData
+namespace SCA.PersistenceFW.CAEData
 {
   using JALVOLIA.PersistenceFW;
   using JALVOLIA.PersistenceFW.PersistentType;

@@ -1,4 +1,4 @@
-namespace JALVOLIA.PersistenceFW.CAEData
+namespace SCA.PersistenceFW.CAEData
 {
   using System;
   using JALVOLIA.PersistenceFW;

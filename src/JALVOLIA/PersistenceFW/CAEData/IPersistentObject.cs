@@ -1,4 +1,4 @@
-namespace JALVOLIA.PersistenceFW.CAEData
+namespace SCA.PersistenceFW.CAEData
 {
     /// <summary>
     /// Contract for every object kept in the store. Each call reports success or failure through

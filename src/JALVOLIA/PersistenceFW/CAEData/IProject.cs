@@ -1,4 +1,4 @@
-namespace JALVOLIA.PersistenceFW.CAEData
+namespace SCA.PersistenceFW.CAEData
 {
     /// <summary>
     /// A project holds a list of models that are addressed by ModelSpecification.

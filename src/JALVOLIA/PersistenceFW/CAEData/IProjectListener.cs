@@ -1,4 +1,4 @@
-namespace JALVOLIA.PersistenceFW.CAEData
+namespace SCA.PersistenceFW.CAEData
 {
     /// <summary>
     /// Callback interface for project events.

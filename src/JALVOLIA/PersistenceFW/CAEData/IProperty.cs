@@ -1,4 +1,4 @@
-namespace JALVOLIA.PersistenceFW.CAEData
+namespace SCA.PersistenceFW.CAEData
 {
     /// <summary>
     /// A property links to the objects that use it. Each getter has a ByDimension variant that

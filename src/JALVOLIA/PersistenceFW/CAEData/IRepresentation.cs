@@ -1,4 +1,4 @@
-namespace JALVOLIA.PersistenceFW.CAEData
+namespace SCA.PersistenceFW.CAEData
 {
     /// <summary>
     /// A container that also carries a geometry reference and container properties.

@@ -1,8 +1,8 @@
 using System;
 using System.Runtime.InteropServices;
-using JALVOLIA.PersistenceFW.DbRepair;
+using SCA.PersistenceFW.DbRepair;
 
-namespace JALVOLIA.PersistenceFW.CAEData
+namespace SCA.PersistenceFW.CAEData
 {
     // Enums
     public enum IdManagerCloneOption : int
@@ -525,7 +525,7 @@ namespace JALVOLIA.PersistenceFW.CAEData
         /// <summary><p>
         /// common file info
         /// </p></summary>
-        public JALVOLIA.Util.SystemUtils.JALVOLIAFileInfoBuffer info;
+        public JALVOLIA.Util.SystemUtils.SCAFileInfoBuffer info;
     }
 
     /// <summary>

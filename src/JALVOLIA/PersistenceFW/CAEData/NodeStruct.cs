@@ -1,4 +1,4 @@
-namespace JALVOLIA.PersistenceFW.CAEData {
+namespace SCA.PersistenceFW.CAEData {
 	//
 	///  1: Include node ids (for getNodeStructs)
 	//

@@ -14,11 +14,11 @@ namespace SCA.PersistenceFW.CAEData
 		SCAResult getSpecification(out CAEData.BlobSpecification blobSpec);
 		SCAResult getData(out byte[] data);
 		SCAResult setData(byte[] data);
-		SCAResult getFormattedData(out CAEData.SCAAny data);
+		SCAResult getFormattedData(out SCA.SCAAny data);
 		/// <summary>
 		/// blobElementSize gives the size of one element used when the formatted data is stored.
 		/// </summary>
-		SCAResult setFormattedData(CAEData.SCAAny data, uint blobElementSize);
+		SCAResult setFormattedData(SCA.SCAAny data, uint blobElementSize);
 		SCAResult getPartialData(ulong pos, ulong len, out byte[] data);
 		SCAResult setPartialData(ulong pos, byte[] data);
 		/// <summary>

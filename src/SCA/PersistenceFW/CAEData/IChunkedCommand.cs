@@ -11,6 +11,6 @@ namespace SCA.PersistenceFW.CAEData
 		/***
 		 *  Methods
 		 ***/
-		SCAResult execute(CAEData.SCAStringSequence fieldIds, CmdInvocationRequest cmdReq, CAEData.ChunkDataSequence customData);
+		SCAResult execute(SCA.SCAStringSequence fieldIds, CmdInvocationRequest cmdReq, CAEData.ChunkDataSequence customData);
 	} // IChunkedCommand
 }

@@ -14,9 +14,9 @@ namespace SCA.PersistenceFW.CAEData
 		 ***/
 		SCAResult setMinInputChunkSize(uint sz);
 		SCAResult setMaxOutputChunkSize(uint sz);
-		SCAResult setFields(CAEData.SCAStringSequence fields);
-		SCAResult setFilters(CAEData.SCAStringSequence filters);
-		SCAResult setGroups(CAEData.SCAStringSequence groups);
+		SCAResult setFields(SCA.SCAStringSequence fields);
+		SCAResult setFilters(SCA.SCAStringSequence filters);
+		SCAResult setGroups(SCA.SCAStringSequence groups);
 		SCAResult processChunk(CAEData.ChunkDataSequence chunkData, CmdInvocationRequest cmdReq, out CAEData.ChunkDataSequence customData);
 	} // IDataProvider
 }

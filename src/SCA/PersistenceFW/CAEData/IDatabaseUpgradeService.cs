@@ -13,13 +13,13 @@ namespace SCA.PersistenceFW.CAEData
 		/***
 		 *  Methods
 		 ***/
-		SCAResult registerUpgradeCallback(CAEData.SCAUInt32Sequence versionIndexes, CAEData.SCAUInt32Sequence localVersions, CAEData.IDatabaseUpgradeCallback spUpgradeCallback);
-		SCAResult registerObjectUpgradeCallback(CAEData.SCAUInt32Sequence versionIndexes, CAEData.SCAUInt32Sequence localVersions, CAEData.SCAUStringSequence typeNames, CAEData.IDatabaseUpgradeCallback spUpgradeCallback);
-		SCAResult registerUpgradeCallbacks(uint versionIndex, CAEData.SCAUInt32Sequence localVersions, CAEData.IDatabaseUpgradeCallbackSequence upgradeCallbacks);
+		SCAResult registerUpgradeCallback(SCA.SCAUInt32Sequence versionIndexes, SCA.SCAUInt32Sequence localVersions, CAEData.IDatabaseUpgradeCallback spUpgradeCallback);
+		SCAResult registerObjectUpgradeCallback(SCA.SCAUInt32Sequence versionIndexes, SCA.SCAUInt32Sequence localVersions, SCA.SCAUStringSequence typeNames, CAEData.IDatabaseUpgradeCallback spUpgradeCallback);
+		SCAResult registerUpgradeCallbacks(uint versionIndex, SCA.SCAUInt32Sequence localVersions, CAEData.IDatabaseUpgradeCallbackSequence upgradeCallbacks);
 		/// <summary>
 		/// typeNames limit the callbacks to objects of the listed types.
 		/// </summary>
-		SCAResult registerObjectUpgradeCallbacks(uint versionIndex, CAEData.SCAUInt32Sequence localVersions, CAEData.SCAUStringSequence typeNames, CAEData.IDatabaseUpgradeCallbackSequence upgradeCallbacks);
+		SCAResult registerObjectUpgradeCallbacks(uint versionIndex, SCA.SCAUInt32Sequence localVersions, SCA.SCAUStringSequence typeNames, CAEData.IDatabaseUpgradeCallbackSequence upgradeCallbacks);
 		/// <summary>
 		/// Upgrades from startVersionIndex through endVersionIndex.
 		/// </summary>

@@ -382,13 +382,13 @@ namespace SCA.PersistenceFW.DbRepair
     /// Repair operations on a database are done inside a session. createSession opens one from a
     /// boot file and clearSession releases it.
     /// </summary>
-    public interface IDbRepair : omg.org.CORBA.SCAIService
+    public interface IDbRepair : SCA.SCAIService
     {
         /// <summary>
         /// ooCheckOutput is passed by ref, so the implementation may both read and replace the
         /// text. numRepairedRefs reports how many references were repaired.
         /// </summary>
-        omg.org.CORBA.SCAResult attemptOOCheckRecovery(
+        SCA.SCAResult attemptOOCheckRecovery(
             ref string ooCheckOutput,
             out uint numRepairedRefs);
 
@@ -396,25 +396,25 @@ namespace SCA.PersistenceFW.DbRepair
         /// attrFound reports whether the named attribute exists on the object. Callers can use it
         /// to tell a missing attribute apart from one that had nothing to remove.
         /// </summary>
-        omg.org.CORBA.SCAResult removeInvalidReferences(
+        SCA.SCAResult removeInvalidReferences(
             OBJ_REF objRef,
             string attributeName,
             out bool attrFound);
 
-        omg.org.CORBA.SCAResult createSession(
+        SCA.SCAResult createSession(
             string bootfile);
 
-        omg.org.CORBA.SCAResult clearSession();
+        SCA.SCAResult clearSession();
 
-        omg.org.CORBA.SCAResult repairBacklinks(
+        SCA.SCAResult repairBacklinks(
             OBJ_REF objRef,
             out uint numRepaired);
 
-        omg.org.CORBA.SCAResult correctMaxIDsInMeshParts(
+        SCA.SCAResult correctMaxIDsInMeshParts(
             OBJ_REF objRef,
             out uint numCorrected);
 
-        omg.org.CORBA.SCAResult recoverNodesElements(
+        SCA.SCAResult recoverNodesElements(
             OBJ_REF objRef,
             out uint numRemoved);        
     }
@@ -423,9 +423,9 @@ namespace SCA.PersistenceFW.DbRepair
     /// Exposes the repair operations on OBJ_REF addresses, including the fixed-array and
     /// variable-array forms that take explicit bad indexes.
     /// </summary>
-    public interface IRepairBridge : omg.org.CORBA.SCAIService
+    public interface IRepairBridge : SCA.SCAIService
     {
-        omg.org.CORBA.SCAResult invokeRepairReference(
+        SCA.SCAResult invokeRepairReference(
             OBJ_REF objRef,
             string attributeName);
 
@@ -433,61 +433,61 @@ namespace SCA.PersistenceFW.DbRepair
         /// invalidIndexes lists the positions to repair, as 64-bit indexes into a fixed-size array
         /// attribute.
         /// </summary>
-        omg.org.CORBA.SCAResult invokeRepairReferenceFixedArray(
+        SCA.SCAResult invokeRepairReferenceFixedArray(
             OBJ_REF objRef,
             string attributeName,
-            omg.org.CORBA.SCAUInt64Sequence invalidIndexes);
+            SCA.SCAUInt64Sequence invalidIndexes);
 
         /// <summary>
         /// For a variable-length array the positions to repair come as a set of 32-bit integers, so
         /// duplicate indexes cannot occur.
         /// </summary>
-        omg.org.CORBA.SCAResult invokeRepairReferenceVArray(
+        SCA.SCAResult invokeRepairReferenceVArray(
             OBJ_REF objRef,
             string attributeName,
             SCA.Util.Containers.SCAIInt32Set invalidIndexSet);
 
-        omg.org.CORBA.SCAResult createSession(
+        SCA.SCAResult createSession(
             string bootfile
         );
 
-        omg.org.CORBA.SCAResult clearSession();
+        SCA.SCAResult clearSession();
 
         /// <summary>
         /// The backlink repair runs in three steps. It starts with the referrer, then calls ToRef
         /// for each referee and attribute, then calls Finish.
         /// </summary>
-        omg.org.CORBA.SCAResult invokeRepairBacklinksToRefStart(
+        SCA.SCAResult invokeRepairBacklinksToRefStart(
             OBJ_REF referrer);
 
-        omg.org.CORBA.SCAResult invokeRepairBacklinksToRef(
+        SCA.SCAResult invokeRepairBacklinksToRef(
             OBJ_REF referee,
             string attr);
 
         /// <summary>
         /// numRepaired is a ref parameter, so the caller must initialise it before the call.
         /// </summary>
-        omg.org.CORBA.SCAResult invokeRepairBacklinksToRefFinish(
+        SCA.SCAResult invokeRepairBacklinksToRefFinish(
             ref uint numRepaired);
 
-        omg.org.CORBA.SCAResult attemptOOCheckRecovery(
+        SCA.SCAResult attemptOOCheckRecovery(
             ref string ooCheckOutput,
             out uint numRepairedRefs);
 
-        omg.org.CORBA.SCAResult removeInvalidReferences(
+        SCA.SCAResult removeInvalidReferences(
             OBJ_REF objRef,
             string attributeName,
             out bool attrFound);
 
-        omg.org.CORBA.SCAResult repairBacklinks(
+        SCA.SCAResult repairBacklinks(
             OBJ_REF objRef,
             out uint numRepaired);
 
-        omg.org.CORBA.SCAResult correctMaxIDsInMeshParts(
+        SCA.SCAResult correctMaxIDsInMeshParts(
             OBJ_REF objRef,
             out uint numCorrected);
 
-        omg.org.CORBA.SCAResult recoverNodesElements(
+        SCA.SCAResult recoverNodesElements(
             OBJ_REF objRef,
             out uint numRemoved);      
     }
@@ -496,14 +496,14 @@ namespace SCA.PersistenceFW.DbRepair
     /// Per-object counterpart to IRepairBridge. The object is implied by the service instance, so
     /// no OBJ_REF is passed.
     /// </summary>
-    public interface IObjectRepair : omg.org.CORBA.SCAIService
+    public interface IObjectRepair : SCA.SCAIService
     {
-        omg.org.CORBA.SCAResult repairReference(
+        SCA.SCAResult repairReference(
             string attributeName);
-        omg.org.CORBA.SCAResult repairReferenceFixedArray(
+        SCA.SCAResult repairReferenceFixedArray(
             string attributeName,
-            omg.org.CORBA.SCAUInt64Sequence invalidIndexes);
-        omg.org.CORBA.SCAResult repairReferenceVArray(
+            SCA.SCAUInt64Sequence invalidIndexes);
+        SCA.SCAResult repairReferenceVArray(
             string attributeName,
             SCA.Util.Containers.SCAIInt32Set invalidIndexSet);        
     }
@@ -574,24 +574,24 @@ namespace SCA.PersistenceFW.DbAnalyzer
     /// Each call reports its status through the returned SCAResult. The out values are only
     /// meaningful when that result reports success.
     /// </summary>
-    public interface IDbAnalyzer : omg.org.CORBA.SCAIService
+    public interface IDbAnalyzer : SCA.SCAIService
     {
-        omg.org.CORBA.SCAResult openProject(
+        SCA.SCAResult openProject(
             string projectPath,
             out ProjectDescription projectDesc);
 
-        omg.org.CORBA.SCAResult getModelDescription(
+        SCA.SCAResult getModelDescription(
             string modelName,
             out ModelDescription modelDesc);
 
-        omg.org.CORBA.SCAResult getTypes(
+        SCA.SCAResult getTypes(
             out TypeSummarySequence typeSummarySeq);
 
-        omg.org.CORBA.SCAResult getTypeDescription(
+        SCA.SCAResult getTypeDescription(
             string typeName,
             out TypeDescription typeDesc);
 
-        omg.org.CORBA.SCAResult getNumberOfObjectsOfType(
+        SCA.SCAResult getNumberOfObjectsOfType(
             string typeName,
             string modelName,
             out ulong numObjects);
@@ -600,27 +600,27 @@ namespace SCA.PersistenceFW.DbAnalyzer
         /// ignoredTypeSeq and includedTypeSeq filter which types are described, in addition to the
         /// type and model names.
         /// </summary>
-        omg.org.CORBA.SCAResult getObjectDescriptions(
+        SCA.SCAResult getObjectDescriptions(
             string typeName,
             string modelName,
-            omg.org.CORBA.SCAUStringSequence ignoredTypeSeq,
-            omg.org.CORBA.SCAUStringSequence includedTypeSeq,
+            SCA.SCAUStringSequence ignoredTypeSeq,
+            SCA.SCAUStringSequence includedTypeSeq,
             out ObjectDescriptionSequence objDescSeq);
 
-        omg.org.CORBA.SCAResult getMiscellaneousObjectDescriptions(
+        SCA.SCAResult getMiscellaneousObjectDescriptions(
             string modelName,
             out MiscObjectDescriptionSequence miscObjDescSeq);
 
-        omg.org.CORBA.SCAResult printObject(
+        SCA.SCAResult printObject(
             ObjectIdentifier objectId,
             string outFileName);
 
         /// <summary>
         /// floatPrecision and indent are bytes, so each is limited to the range 0 to 255.
         /// </summary>
-        omg.org.CORBA.SCAResult generateDatabaseDump(
+        SCA.SCAResult generateDatabaseDump(
             string dumpFileName,
-            omg.org.CORBA.SCAUStringSequence includedTypes,
+            SCA.SCAUStringSequence includedTypes,
             byte floatPrecision,
             byte indent);
 
@@ -628,21 +628,21 @@ namespace SCA.PersistenceFW.DbAnalyzer
         /// includeInternalObjs decides whether internal objects appear in objDescSeq as well as the
         /// model's regular objects.
         /// </summary>
-        omg.org.CORBA.SCAResult getDescriptionsOfAllObjectsInModel(
+        SCA.SCAResult getDescriptionsOfAllObjectsInModel(
             string modelName,
             bool includeInternalObjs,
             out ObjectDescriptionSequence objDescSeq);
 
-        omg.org.CORBA.SCAResult getDescriptionsOfAllTypes(
+        SCA.SCAResult getDescriptionsOfAllTypes(
             out TypeDescriptionSequence typeDescSeq);
 
-        omg.org.CORBA.SCAResult getContainerDescriptions(
+        SCA.SCAResult getContainerDescriptions(
             string modelName,
             out ContainerDescriptionSequence contDescSeq);
 
-        omg.org.CORBA.SCAResult getLogicalContainerDescriptions(
+        SCA.SCAResult getLogicalContainerDescriptions(
             string modelName,
-            omg.org.CORBA.SCAUStringSequence includedContainerTypes,
+            SCA.SCAUStringSequence includedContainerTypes,
             out LogicalContainerDescriptionSequence contDescSeq);
     }
 
@@ -742,7 +742,7 @@ namespace SCA.PersistenceFW.DbAnalyzer
 
         public ulong sizeOnDisk;
 
-        public omg.org.CORBA.SCAUStringSequence modelNames;
+        public SCA.SCAUStringSequence modelNames;
     }
 
     [System.Runtime.InteropServices.StructLayout(
@@ -816,7 +816,7 @@ namespace SCA.PersistenceFW.CommandFW
         /// The value is carried as an SCAAny, so the receiver must extract it with the type it
         /// expects for parName.
         /// </summary>
-        public omg.org.CORBA.SCAAny parValue;
+        public SCA.SCAAny parValue;
     }   // CmdParameter
 
     [System.Runtime.InteropServices.StructLayout(
@@ -830,22 +830,22 @@ namespace SCA.PersistenceFW.CommandFW
         /// Alongside the plugin and command names, a service reference can be passed to identify
         /// the command.
         /// </summary>
-        public omg.org.CORBA.SCAIService cmdService;
+        public SCA.SCAIService cmdService;
     }   // CmdSpecifier
 }  // SCA.PersistenceFW.CommandFW
 
 namespace SCA.PersistenceFW.PFWListener
 {
-    public interface IPFWListenerCache : omg.org.CORBA.SCAIService
+    public interface IPFWListenerCache : SCA.SCAIService
     {
-        omg.org.CORBA.SCAResult addObject(
+        SCA.SCAResult addObject(
             SCA.PersistenceFW.CAEData.GUIDDATA guid,
             SCA.PersistenceFW.CAEData.IPersistentObject spObj);
 
-        omg.org.CORBA.SCAResult removeObject(
+        SCA.SCAResult removeObject(
             SCA.PersistenceFW.CAEData.GUIDDATA guid);
 
-        omg.org.CORBA.SCAResult getObject(
+        SCA.SCAResult getObject(
             SCA.PersistenceFW.CAEData.GUIDDATA guid,
             out SCA.PersistenceFW.CAEData.IPersistentObject spObj);
 
@@ -859,20 +859,20 @@ namespace SCA.PersistenceFW.PFWListener
 
 namespace SCA.PersistenceFW.UpgradeCallback
 {
-    public interface IIncrementalUpgradeTest : omg.org.CORBA.SCAIService
+    public interface IIncrementalUpgradeTest : SCA.SCAIService
     {
-        omg.org.CORBA.SCAResult testUpgrade( string sourcePath );
+        SCA.SCAResult testUpgrade( string sourcePath );
 
-        omg.org.CORBA.SCAResult testObjectLevelUpgrade( );
+        SCA.SCAResult testObjectLevelUpgrade( );
     }  // IIncrementalUpgradeTest
 }  // SCA.PersistenceFW.UpgradeCallback
 
 namespace SCA.PersistenceFW.ChunkingTest
 {
-    public interface IChunkingTestResults : omg.org.CORBA.SCAIService
+    public interface IChunkingTestResults : SCA.SCAIService
     {
-        omg.org.CORBA.SCAResult getResults(
-            out omg.org.CORBA.SCAAnySequence chunkedResults);
+        SCA.SCAResult getResults(
+            out SCA.SCAAnySequence chunkedResults);
     }  // IChunkingTestResults
 }  // SCA.PersistenceFW.ChunkingTest
 
@@ -904,7 +904,7 @@ namespace SCA.Services.TypeRegistry
     /// The register and query calls return values directly rather than an SCAResult, so failures
     /// cannot be reported through a result code here.
     /// </summary>
-    public interface ITypeRegistry : omg.org.CORBA.SCAIService
+    public interface ITypeRegistry : SCA.SCAIService
     {
         uint registerTypeName(
             string typeName);
@@ -915,7 +915,7 @@ namespace SCA.Services.TypeRegistry
         /// </summary>
         uint registerTypeGroup(
             string typeName,
-            omg.org.CORBA.SCAUInt32Sequence subIds);
+            SCA.SCAUInt32Sequence subIds);
 
         bool isMemberOf(
             uint type,
@@ -929,9 +929,9 @@ namespace SCA.Services.TypeRegistry
 
         ITypeRegistryIterator iterator();
 
-        omg.org.CORBA.SCAIService getTypeRegistrationRepository();
+        SCA.SCAIService getTypeRegistrationRepository();
 
-        omg.org.CORBA.SCAResult shutdown();
+        SCA.SCAResult shutdown();
 
         /// <summary>
         /// An optional parameter's default value is compiled into each call site in C#. Changing
@@ -939,7 +939,7 @@ namespace SCA.Services.TypeRegistry
         /// </summary>
         uint registerTypeGroupV2(
                 string typeName,
-                omg.org.CORBA.SCAUInt32Sequence subIds,
+                SCA.SCAUInt32Sequence subIds,
                 bool nameByGroup = false);
 
         /// <summary>
@@ -979,14 +979,14 @@ namespace SCA.Services.TypeRegistry
     public struct TypeRegistryEventData
     {
         public uint typeIdentifier;
-        public omg.org.CORBA.SCAUInt32Sequence typeIds;
+        public SCA.SCAUInt32Sequence typeIds;
     }
 
-    public interface ITypeRegistryIterator : omg.org.CORBA.SCAIService
+    public interface ITypeRegistryIterator : SCA.SCAIService
     {
         bool nextItem(
             out uint typeIdentifier,
-            out omg.org.CORBA.SCAUInt32Sequence groupIds);
+            out SCA.SCAUInt32Sequence groupIds);
     }  // ITypeRegistryIterator
 
 }  // SCA.Services.TypeRegistry
@@ -997,89 +997,89 @@ namespace SCA.TypeRegistration.Repository
     /// Every accessor returns its answer through an out parameter. The status travels in the
     /// returned SCAResult.
     /// </summary>
-    public interface SCAITypeRegistrant : omg.org.CORBA.SCAIService
+    public interface SCAITypeRegistrant : SCA.SCAIService
     {
-        omg.org.CORBA.SCAResult getTypeId(
+        SCA.SCAResult getTypeId(
             out uint typeId);
 
-        omg.org.CORBA.SCAResult getTypeUuid(
-            out omg.org.CORBA.SCAUUID typeUuid);
+        SCA.SCAResult getTypeUuid(
+            out SCA.SCAUUID typeUuid);
 
-        omg.org.CORBA.SCAResult getChildTypes(
+        SCA.SCAResult getChildTypes(
             out TypeRegistrantSequence childTypes);
 
-        omg.org.CORBA.SCAResult getTypeName(
+        SCA.SCAResult getTypeName(
             out string typeName);
 
-        omg.org.CORBA.SCAResult getServiceName(
+        SCA.SCAResult getServiceName(
             out string serviceName);
 
-        omg.org.CORBA.SCAResult getParentType(
+        SCA.SCAResult getParentType(
             out SCAITypeRegistrant parentType);
 
-        omg.org.CORBA.SCAResult setParentType(
+        SCA.SCAResult setParentType(
             SCAITypeRegistrant parentType);
 
         /// <summary>
         /// The answer comes back in the out bool. The SCAResult only reports whether the query
         /// itself succeeded.
         /// </summary>
-        omg.org.CORBA.SCAResult isChildOf(
+        SCA.SCAResult isChildOf(
             SCAITypeRegistrant type,
             out bool isChildOf);
 
-        omg.org.CORBA.SCAResult hasChildren(
+        SCA.SCAResult hasChildren(
             out bool hasChildren);
 
-        omg.org.CORBA.SCAResult addChildType(
+        SCA.SCAResult addChildType(
             SCAITypeRegistrant childType);
 
-        omg.org.CORBA.SCAResult addChildTypes(
+        SCA.SCAResult addChildTypes(
             TypeRegistrantSequence childTypes);
 
-        omg.org.CORBA.SCAResult setNameByGroup(
+        SCA.SCAResult setNameByGroup(
                 bool nameByGroup);
 
-        omg.org.CORBA.SCAResult getNameByGroup(
+        SCA.SCAResult getNameByGroup(
                 out bool nameByGroup);
     }  // SCAITypeRegistrant
 }  // SCA.TypeRegistration.Repository
 
 namespace SCA.TypeRegistration.Repository
 {
-    public interface SCAITypeRegistrationRepository : omg.org.CORBA.SCAIService
+    public interface SCAITypeRegistrationRepository : SCA.SCAIService
     {
-        omg.org.CORBA.SCAResult getTypeById(
+        SCA.SCAResult getTypeById(
             uint typeId,
             out SCAITypeRegistrant type);
 
-        omg.org.CORBA.SCAResult getTypeByUuid(
-            omg.org.CORBA.SCAUUID typeUuid,
+        SCA.SCAResult getTypeByUuid(
+            SCA.SCAUUID typeUuid,
             out SCAITypeRegistrant type);
 
-        omg.org.CORBA.SCAResult getTypeByName(
+        SCA.SCAResult getTypeByName(
             string typeName,
             out SCAITypeRegistrant type);
 
-        omg.org.CORBA.SCAResult getAllTypes(
+        SCA.SCAResult getAllTypes(
             out TypeRegistrantSequence types);
 
         /// <summary>
         /// parentType places the new type under an existing registrant. The created registrant is
         /// returned through type.
         /// </summary>
-        omg.org.CORBA.SCAResult createType(
+        SCA.SCAResult createType(
             string typeName,
             string serviceName,
             SCAITypeRegistrant parentType,
             out SCAITypeRegistrant type);
 
-        omg.org.CORBA.SCAResult removeType(
+        SCA.SCAResult removeType(
             SCAITypeRegistrant type);
 
-        omg.org.CORBA.SCAResult shutdown();
+        SCA.SCAResult shutdown();
 
-        omg.org.CORBA.SCAResult getTypeIdByName(
+        SCA.SCAResult getTypeIdByName(
                 string typeName,
                 out uint typeId);
     }  // SCAITypeRegistrationRepository
@@ -1106,23 +1106,23 @@ namespace SCA.Util.Compression
         public const int value = 109;
     }   // MEMORY_ERROR
 
-    public interface SCAICompression : omg.org.CORBA.SCAIService
+    public interface SCAICompression : SCA.SCAIService
     {
         /// <summary>
         /// status chooses between creating, overwriting and appending to the archive, and
         /// pathOption decides how the stored entry paths are formed. The paths are taken relative
         /// to baseDirectory.
         /// </summary>
-        omg.org.CORBA.SCAResult zip(
+        SCA.SCAResult zip(
             string zipName,
             ZipStatus status,
             int compressionLevel,
             ZipPathOption pathOption,
             string password,
             string baseDirectory,
-            omg.org.CORBA.SCAUStringSequence paths);
+            SCA.SCAUStringSequence paths);
 
-        omg.org.CORBA.SCAResult zipinfo(
+        SCA.SCAResult zipinfo(
             string zipName,
             out ZipInfoSequence info);
 
@@ -1130,7 +1130,7 @@ namespace SCA.Util.Compression
         /// fileToExtract names a single entry to extract. With overWrite false, extraction can fail
         /// on files that already exist.
         /// </summary>
-        omg.org.CORBA.SCAResult unzip(
+        SCA.SCAResult unzip(
             string zipName,
             string dirName,
             string fileToExtract,
@@ -1327,7 +1327,7 @@ namespace SCA.Util.Containers
         INTERSECTION_OUTSIDE
     }  // IntersectionType  
 
-    public interface SCAIContainerFactory : omg.org.CORBA.SCAIService
+    public interface SCAIContainerFactory : SCA.SCAIService
     {
         /* createInt32Set
          *
@@ -1336,7 +1336,7 @@ namespace SCA.Util.Containers
          * This method creates a new Int32Set.
          *
          */
-        omg.org.CORBA.SCAResult createInt32Set(
+        SCA.SCAResult createInt32Set(
             out SCAIInt32Set s, int ver = 2);
 
         /* createInt64Set
@@ -1346,7 +1346,7 @@ namespace SCA.Util.Containers
          * This method creates a new Int64Set.
          *
          */
-        omg.org.CORBA.SCAResult createInt64Set(
+        SCA.SCAResult createInt64Set(
             out SCAIInt64Set s, int ver = 2);
 
         /* createInt32SetFromStream
@@ -1356,8 +1356,8 @@ namespace SCA.Util.Containers
          * This method creates an Int32Set from a byte stream.
          *
          */
-        omg.org.CORBA.SCAResult createInt32SetFromStream(
-            omg.org.CORBA.SCAUInt32Sequence stream,
+        SCA.SCAResult createInt32SetFromStream(
+            SCA.SCAUInt32Sequence stream,
             out SCAIInt32Set s, int ver = 2);
 
         /* createInt64SetFromStream
@@ -1367,262 +1367,262 @@ namespace SCA.Util.Containers
          * This method creates an Int64Set from a byte stream.
          *
          */
-        omg.org.CORBA.SCAResult createInt64SetFromStream(
-            omg.org.CORBA.SCAUInt32Sequence stream,
+        SCA.SCAResult createInt64SetFromStream(
+            SCA.SCAUInt32Sequence stream,
             out SCAIInt64Set s, int ver = 2);
 
-        omg.org.CORBA.SCAResult createOctree(
+        SCA.SCAResult createOctree(
             out SCAIOctree octree);
     }  // SCAIContainerFactory
 
-    public interface SCAIInt32Set : SCAIIntSetBase, omg.org.CORBA.SCAIService
+    public interface SCAIInt32Set : SCAIIntSetBase, SCA.SCAIService
     {
-        omg.org.CORBA.SCAResult add(uint e);
+        SCA.SCAResult add(uint e);
 
-        omg.org.CORBA.SCAResult remove(uint e);
+        SCA.SCAResult remove(uint e);
 
-        omg.org.CORBA.SCAResult toggle(uint e);
+        SCA.SCAResult toggle(uint e);
 
         /// <summary>
         /// Range operations take both bounds. Whether the upper bound is included depends on the
         /// implementation.
         /// </summary>
-        omg.org.CORBA.SCAResult addRange(uint from, uint to);
+        SCA.SCAResult addRange(uint from, uint to);
 
-        omg.org.CORBA.SCAResult removeRange(uint from, uint to);
+        SCA.SCAResult removeRange(uint from, uint to);
 
-        omg.org.CORBA.SCAResult toggleRange(uint from, uint to);
+        SCA.SCAResult toggleRange(uint from, uint to);
 
-        omg.org.CORBA.SCAResult addSequence(
-            omg.org.CORBA.SCAUInt32Sequence s);
+        SCA.SCAResult addSequence(
+            SCA.SCAUInt32Sequence s);
 
-        omg.org.CORBA.SCAResult removeSequence(
-            omg.org.CORBA.SCAUInt32Sequence s);
+        SCA.SCAResult removeSequence(
+            SCA.SCAUInt32Sequence s);
 
-        omg.org.CORBA.SCAResult toggleSequence(
-            omg.org.CORBA.SCAUInt32Sequence s);
+        SCA.SCAResult toggleSequence(
+            SCA.SCAUInt32Sequence s);
 
-        omg.org.CORBA.SCAResult addSet(
+        SCA.SCAResult addSet(
             SCAIInt32Set s);
 
-        omg.org.CORBA.SCAResult removeSet(
+        SCA.SCAResult removeSet(
             SCAIInt32Set s);
 
-        omg.org.CORBA.SCAResult toggleSet(
+        SCA.SCAResult toggleSet(
             SCAIInt32Set s);
 
         /// <summary>
         /// The operations ending in "With" return a new set through resultSet. intersect and
         /// removeIntersection modify this set in place.
         /// </summary>
-        omg.org.CORBA.SCAResult intersectionWith(
+        SCA.SCAResult intersectionWith(
             SCAIInt32Set other,
             out SCAIInt32Set resultSet);
 
-        omg.org.CORBA.SCAResult unionWith(
+        SCA.SCAResult unionWith(
             SCAIInt32Set other,
             out SCAIInt32Set resultSet);
 
-        omg.org.CORBA.SCAResult differenceWith(
+        SCA.SCAResult differenceWith(
             SCAIInt32Set other,
             out SCAIInt32Set resultSet);
 
-        omg.org.CORBA.SCAResult symmetricDifferenceWith(
+        SCA.SCAResult symmetricDifferenceWith(
             SCAIInt32Set other,
             out SCAIInt32Set resultSet);
 
-        omg.org.CORBA.SCAResult first(out uint firstItem);
+        SCA.SCAResult first(out uint firstItem);
 
-        omg.org.CORBA.SCAResult last(out uint lastItem);
+        SCA.SCAResult last(out uint lastItem);
 
-        omg.org.CORBA.SCAResult size(out uint setSize);
+        SCA.SCAResult size(out uint setSize);
 
         /// <summary>
         /// Membership is reported only through the returned SCAResult. No bool out parameter
         /// exists, so read the answer from the result code.
         /// </summary>
-        omg.org.CORBA.SCAResult contains(uint e);
+        SCA.SCAResult contains(uint e);
 
-        omg.org.CORBA.SCAResult containsAny(SCAIInt32Set other);
+        SCA.SCAResult containsAny(SCAIInt32Set other);
 
-        omg.org.CORBA.SCAResult containsAll(SCAIInt32Set other);
+        SCA.SCAResult containsAll(SCAIInt32Set other);
 
-        omg.org.CORBA.SCAResult intersect(SCAIInt32Set c);
+        SCA.SCAResult intersect(SCAIInt32Set c);
 
-        omg.org.CORBA.SCAResult removeIntersection(SCAIInt32Set c);
+        SCA.SCAResult removeIntersection(SCAIInt32Set c);
 
-        omg.org.CORBA.SCAResult createIterator(out SCAIInt32SetIterator iterator);
+        SCA.SCAResult createIterator(out SCAIInt32SetIterator iterator);
 
         /// <summary>
         /// The WithCheck variants exist next to the plain removes, so the two families can report
         /// missing elements differently.
         /// </summary>
-        omg.org.CORBA.SCAResult removeWithCheck(uint e);
+        SCA.SCAResult removeWithCheck(uint e);
 
-        omg.org.CORBA.SCAResult removeRangeWithCheck(uint from, uint to);
+        SCA.SCAResult removeRangeWithCheck(uint from, uint to);
 
-        omg.org.CORBA.SCAResult removeSequenceWithCheck(
-            omg.org.CORBA.SCAUInt32Sequence s);
+        SCA.SCAResult removeSequenceWithCheck(
+            SCA.SCAUInt32Sequence s);
 
-        omg.org.CORBA.SCAResult removeSetWithCheck(
+        SCA.SCAResult removeSetWithCheck(
             SCAIInt32Set s);
     }    // SCAIInt32Set
 
-    public interface SCAIInt32SetIterator : omg.org.CORBA.SCAIService
+    public interface SCAIInt32SetIterator : SCA.SCAIService
     {
-        omg.org.CORBA.SCAResult reset();
-        omg.org.CORBA.SCAResult nextItem(out uint e);
+        SCA.SCAResult reset();
+        SCA.SCAResult nextItem(out uint e);
         /// <summary>
         /// Returns at most maxSize items per call. Keep calling until the set is exhausted, and use
         /// reset to start over.
         /// </summary>
-        omg.org.CORBA.SCAResult nextItems(
+        SCA.SCAResult nextItems(
             uint maxSize,
-            out omg.org.CORBA.SCAUInt32Sequence s);
+            out SCA.SCAUInt32Sequence s);
     }   // SCAIInt32SetIterator
 
-    public interface SCAIInt64Set : SCAIIntSetBase, omg.org.CORBA.SCAIService
+    public interface SCAIInt64Set : SCAIIntSetBase, SCA.SCAIService
     {
-        omg.org.CORBA.SCAResult add(ulong e);
+        SCA.SCAResult add(ulong e);
 
-        omg.org.CORBA.SCAResult remove(ulong e);
+        SCA.SCAResult remove(ulong e);
 
-        omg.org.CORBA.SCAResult toggle(ulong e);
+        SCA.SCAResult toggle(ulong e);
 
-        omg.org.CORBA.SCAResult addRange(ulong from, ulong to);
+        SCA.SCAResult addRange(ulong from, ulong to);
 
-        omg.org.CORBA.SCAResult removeRange(ulong from, ulong to);
+        SCA.SCAResult removeRange(ulong from, ulong to);
 
-        omg.org.CORBA.SCAResult toggleRange(ulong from, ulong to);
+        SCA.SCAResult toggleRange(ulong from, ulong to);
 
-        omg.org.CORBA.SCAResult addSequence(
-            omg.org.CORBA.SCAUInt64Sequence s);
+        SCA.SCAResult addSequence(
+            SCA.SCAUInt64Sequence s);
 
-        omg.org.CORBA.SCAResult removeSequence(
-            omg.org.CORBA.SCAUInt64Sequence s);
+        SCA.SCAResult removeSequence(
+            SCA.SCAUInt64Sequence s);
 
-        omg.org.CORBA.SCAResult toggleSequence(
-            omg.org.CORBA.SCAUInt64Sequence s);
+        SCA.SCAResult toggleSequence(
+            SCA.SCAUInt64Sequence s);
 
-        omg.org.CORBA.SCAResult addSet(
+        SCA.SCAResult addSet(
             SCAIInt64Set s);
 
-        omg.org.CORBA.SCAResult removeSet(
+        SCA.SCAResult removeSet(
             SCAIInt64Set s);
 
-        omg.org.CORBA.SCAResult toggleSet(
+        SCA.SCAResult toggleSet(
             SCAIInt64Set s);
 
-        omg.org.CORBA.SCAResult intersectionWith(
+        SCA.SCAResult intersectionWith(
             SCAIInt64Set other,
             out SCAIInt64Set resultSet);
 
-        omg.org.CORBA.SCAResult unionWith(
+        SCA.SCAResult unionWith(
             SCAIInt64Set other,
             out SCAIInt64Set resultSet);
 
-        omg.org.CORBA.SCAResult differenceWith(
+        SCA.SCAResult differenceWith(
             SCAIInt64Set other,
             out SCAIInt64Set resultSet);
 
-        omg.org.CORBA.SCAResult symmetricDifferenceWith(
+        SCA.SCAResult symmetricDifferenceWith(
             SCAIInt64Set other,
             out SCAIInt64Set resultSet);
 
-        omg.org.CORBA.SCAResult first(out ulong firstItem);
+        SCA.SCAResult first(out ulong firstItem);
 
-        omg.org.CORBA.SCAResult last(out ulong lastItem);
+        SCA.SCAResult last(out ulong lastItem);
 
-        omg.org.CORBA.SCAResult size(out ulong setSize);
+        SCA.SCAResult size(out ulong setSize);
 
-        omg.org.CORBA.SCAResult contains(ulong e);
+        SCA.SCAResult contains(ulong e);
 
-        omg.org.CORBA.SCAResult containsAny(SCAIInt64Set other);
+        SCA.SCAResult containsAny(SCAIInt64Set other);
 
-        omg.org.CORBA.SCAResult containsAll(SCAIInt64Set other);
+        SCA.SCAResult containsAll(SCAIInt64Set other);
 
-        omg.org.CORBA.SCAResult intersect(SCAIInt64Set c);
+        SCA.SCAResult intersect(SCAIInt64Set c);
 
-        omg.org.CORBA.SCAResult removeIntersection(SCAIInt64Set c);
+        SCA.SCAResult removeIntersection(SCAIInt64Set c);
 
-        omg.org.CORBA.SCAResult createIterator(out SCAIInt64SetIterator iterator);
+        SCA.SCAResult createIterator(out SCAIInt64SetIterator iterator);
 
-        omg.org.CORBA.SCAResult removeWithCheck(ulong e);
+        SCA.SCAResult removeWithCheck(ulong e);
 
-        omg.org.CORBA.SCAResult removeRangeWithCheck(ulong from, ulong to);
+        SCA.SCAResult removeRangeWithCheck(ulong from, ulong to);
 
-        omg.org.CORBA.SCAResult removeSequenceWithCheck(
-            omg.org.CORBA.SCAUInt64Sequence s);
+        SCA.SCAResult removeSequenceWithCheck(
+            SCA.SCAUInt64Sequence s);
 
-        omg.org.CORBA.SCAResult removeSetWithCheck(
+        SCA.SCAResult removeSetWithCheck(
             SCAIInt64Set s);
     }    // SCAIInt64Set
 
-    public interface SCAIInt64SetIterator : omg.org.CORBA.SCAIService
+    public interface SCAIInt64SetIterator : SCA.SCAIService
     {
-        omg.org.CORBA.SCAResult reset();
-        omg.org.CORBA.SCAResult nextItem(out ulong e);
-        omg.org.CORBA.SCAResult nextItems(
+        SCA.SCAResult reset();
+        SCA.SCAResult nextItem(out ulong e);
+        SCA.SCAResult nextItems(
             uint maxSize,
-            out omg.org.CORBA.SCAUInt64Sequence s);
+            out SCA.SCAUInt64Sequence s);
     }   // SCAIInt64SetIterator
 
-    public interface SCAIIntSetBase : omg.org.CORBA.SCAIService
+    public interface SCAIIntSetBase : SCA.SCAIService
     {
-        omg.org.CORBA.SCAResult isEmpty();
+        SCA.SCAResult isEmpty();
 
-        omg.org.CORBA.SCAResult clear();
+        SCA.SCAResult clear();
 
         /// <summary>
         /// Both the 32-bit and the 64-bit sets serialise to a sequence of 32-bit words, and that
         /// sequence is what the factory's FromStream methods read.
         /// </summary>
-        omg.org.CORBA.SCAResult toStream(out omg.org.CORBA.SCAUInt32Sequence stream);
+        SCA.SCAResult toStream(out SCA.SCAUInt32Sequence stream);
     }  // SCAIIntSetBase
 
-    public interface SCAIOctant : omg.org.CORBA.SCAIService
+    public interface SCAIOctant : SCA.SCAIService
     {
         // Receive a bounding box and return the index of the sub octant that
         // completely contains the box, or index 8 if the box overlaps more
         // than one sub octant.
-        omg.org.CORBA.SCAResult determineOctantIndex(
+        SCA.SCAResult determineOctantIndex(
             SCABoundingBox box,
             out uint octantIndex);
     }   // SCAIOctant
 
-    public interface SCAIOctree : omg.org.CORBA.SCAIService
+    public interface SCAIOctree : SCA.SCAIService
     {
         // Insert a node into the current octree.
-        omg.org.CORBA.SCAResult addNode(
+        SCA.SCAResult addNode(
             SCAIOctreeNode node);
 
         // Determine what visobjects intersect with the given shape
-        omg.org.CORBA.SCAResult intersect(
+        SCA.SCAResult intersect(
             SCAIPickShape shape,
             SCAIOctreeHitList hitList);
 
         /// <summary>
         /// timeTolerance and itemCount set the limits that govern when nodes subdivide.
         /// </summary>
-        omg.org.CORBA.SCAResult setSubdivisionPolicy(
+        SCA.SCAResult setSubdivisionPolicy(
             SCAOctreeSubdivisionPolicy policy);
     }   // SCAIOctree
 
     // Encapsulates an octant of an Octree, which is an Octree itself. An
     // OctreeNode will either have Items or it will subdivide into eight
     // octants and have OctreeNodes.
-    public interface SCAIOctreeNode : omg.org.CORBA.SCAIService
+    public interface SCAIOctreeNode : SCA.SCAIService
     {
         // Obtain the bounding box of the OctreeNode.
-        omg.org.CORBA.SCAResult evaluateBoundingBox(
+        SCA.SCAResult evaluateBoundingBox(
             out SCABoundingBox box);
 
         // Count the number of Items contained by the structure
-        omg.org.CORBA.SCAResult countItems(
+        SCA.SCAResult countItems(
             out uint itemCount);
 
         // Sub-divides the node by its parent's octant
-        omg.org.CORBA.SCAResult divide(
+        SCA.SCAResult divide(
             SCAIOctant parent,
             out SCAIOctreeNodeSequence dividedNodes);
 
@@ -1630,35 +1630,35 @@ namespace SCA.Util.Containers
         /// Walks the node with ctx deciding the intersections, and collects the hits in hitList,
         /// which the caller supplies and which is filled in place.
         /// </summary>
-        omg.org.CORBA.SCAResult traverse(
+        SCA.SCAResult traverse(
             SCAIOctreeTraverser ctx,
             SCAIOctreeHitList hitList);
     }   // SCAIOctreeNode
 
     // Interface to define how to recursively search through an Octree or an
     // OctreeNode.
-    public interface SCAIOctreeTraverser : omg.org.CORBA.SCAIService
+    public interface SCAIOctreeTraverser : SCA.SCAIService
     {
-        omg.org.CORBA.SCAResult intersectBoundingBox(
+        SCA.SCAResult intersectBoundingBox(
             SCABoundingBox box,
             out IntersectionType intersectionResult);
 
-        omg.org.CORBA.SCAResult intersectPoint(
+        SCA.SCAResult intersectPoint(
             SCAFloat3DPoint vertex,
             out IntersectionType intersectionResult);
 
-        omg.org.CORBA.SCAResult intersectLine(
+        SCA.SCAResult intersectLine(
             SCAFloat3DPoint v1,
             SCAFloat3DPoint v2,
             out IntersectionType intersectionResult);
 
-        omg.org.CORBA.SCAResult intersectTriangle(
+        SCA.SCAResult intersectTriangle(
             SCAFloat3DPoint v1,
             SCAFloat3DPoint v2,
             SCAFloat3DPoint v3,
             out IntersectionType intersectionResult);
 
-        omg.org.CORBA.SCAResult intersectQuad(
+        SCA.SCAResult intersectQuad(
             SCAFloat3DPoint v1,
             SCAFloat3DPoint v2,
             SCAFloat3DPoint v3,
@@ -1668,28 +1668,28 @@ namespace SCA.Util.Containers
 
     // Interface for implementing a pick shape to be used with the
     // OctreeTraverser.
-    public interface SCAIPickShape : omg.org.CORBA.SCAIService
+    public interface SCAIPickShape : SCA.SCAIService
     {
         // Determines whether a bounding box is inside (completely contained),
         // outside or partially inside the pickshape.
-        omg.org.CORBA.SCAResult intersectBoundingBox(
+        SCA.SCAResult intersectBoundingBox(
             SCABoundingBox box,
             out IntersectionType result);
 
         // Determines whether a point is inside or outside the pickshape.
-        omg.org.CORBA.SCAResult intersectPoint(
+        SCA.SCAResult intersectPoint(
             SCAFloat3DPoint vertex,
             out IntersectionType result);
 
         // Determines whether a line is inside or outside the pickshape.
-        omg.org.CORBA.SCAResult intersectLine(
+        SCA.SCAResult intersectLine(
             SCAFloat3DPoint v1,
             SCAFloat3DPoint v2,
             out IntersectionType result);
 
         // Determines whether a triangle is inside, partially inside, or
         // outside the pickshape.
-        omg.org.CORBA.SCAResult intersectTriangle(
+        SCA.SCAResult intersectTriangle(
             SCAFloat3DPoint v1,
             SCAFloat3DPoint v2,
             SCAFloat3DPoint v3,
@@ -1697,7 +1697,7 @@ namespace SCA.Util.Containers
 
         // Determines whether a quadrilateral is inside, partially inside, or
         // outside the pickshape.
-        omg.org.CORBA.SCAResult intersectQuad(
+        SCA.SCAResult intersectQuad(
             SCAFloat3DPoint v1,
             SCAFloat3DPoint v2,
             SCAFloat3DPoint v3,
@@ -1761,43 +1761,43 @@ namespace SCA.Util.FileShare
         public const int value = 706;
     }   // ERR_FS_WRITE
 
-    public interface SCAIFileShare : omg.org.CORBA.SCAIService
+    public interface SCAIFileShare : SCA.SCAIService
     {
         /// <summary>
         /// Pairs this file share with another instance. getFile and putFile then move files between
         /// the two.
         /// </summary>
-        omg.org.CORBA.SCAResult link(
+        SCA.SCAResult link(
             SCAIFileShare spFS);
 
-        omg.org.CORBA.SCAResult unlink();
+        SCA.SCAResult unlink();
 
-        omg.org.CORBA.SCAResult setDir(
+        SCA.SCAResult setDir(
             string dir);
 
         /// <summary>
         /// move removes the source after the copy, and overwrite decides whether an existing target
         /// may be replaced.
         /// </summary>
-        omg.org.CORBA.SCAResult getFile(
+        SCA.SCAResult getFile(
             string file,
             bool overwrite,
             bool move);
 
-        omg.org.CORBA.SCAResult putFile(
+        SCA.SCAResult putFile(
             string file,
             bool overwrite,
             bool move);
     }  // SCAIFileShare
 
-    public interface SCAIFileShareInternal : omg.org.CORBA.SCAIService
+    public interface SCAIFileShareInternal : SCA.SCAIService
     {
-        omg.org.CORBA.SCAResult linkInternal(
+        SCA.SCAResult linkInternal(
             SCAIFileShare spFS);
 
-        omg.org.CORBA.SCAResult unlinkInternal();
+        SCA.SCAResult unlinkInternal();
 
-        omg.org.CORBA.SCAResult readFileInternal(
+        SCA.SCAResult readFileInternal(
             string file);
 
         /// <summary>
@@ -1806,14 +1806,14 @@ namespace SCA.Util.FileShare
         int readFileChunk(
             out char[] dat);
 
-        omg.org.CORBA.SCAResult doneReadFile(
+        SCA.SCAResult doneReadFile(
             string file,
             bool move);
 
         /// <summary>
         /// mode is returned as a 16-bit value.
         /// </summary>
-        omg.org.CORBA.SCAResult statFile(
+        SCA.SCAResult statFile(
             string file,
             out ushort mode);
     }  // SCAIFileShareInternal

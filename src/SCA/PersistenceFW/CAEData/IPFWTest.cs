@@ -111,9 +111,9 @@ SCAResult profileIOTransfers(int eventID, out SCAInt64Sequence readTransfers, ou
 /// <summary>
 /// errValues and testValues are parallel, one error code per tested value.
 /// </summary>
-SCAResult testBlob(IBlob spBlob, int numValues, out IPFWTest__ns.SCAResultSequence errValues, out SCAInt64Sequence testValues);
-SCAResult testPartialBlob(IBlob spBlob, out IPFWTest__ns.SCAResultSequence errValues, out SCAInt64Sequence testValues);
-SCAResult testFormattedBlob([In]IBlob spBlob, [In]IPFWTest__ns.FormattedBlobStruct blobContent, out IPFWTest__ns.SCAResultSequence errValues, out SCAInt64Sequence testValues);
+SCAResult testBlob(IBlob spBlob, int numValues, out SCA.Framework.SCAResultSequence errValues, out SCAInt64Sequence testValues);
+SCAResult testPartialBlob(IBlob spBlob, out SCA.Framework.SCAResultSequence errValues, out SCAInt64Sequence testValues);
+SCAResult testFormattedBlob([In]IBlob spBlob, [In]IPFWTest__ns.FormattedBlobStruct blobContent, out SCA.Framework.SCAResultSequence errValues, out SCAInt64Sequence testValues);
 SCAResult testProperties([In]IMeshBody spMeshBody, out ICurveMeshProperty spMeshProp);
 SCAResult testMultiThreads(IMeshBody spMeshBody, IModel spModel, IPFWTest spTest);
 /// <summary>
@@ -154,8 +154,8 @@ SCAResult testImportExportDPOs([In]IDPOSequence dpos);
 SCAResult testImportExportMeshBody([In]IMeshBody mbody);
 SCAResult testImportExportGeomBody(IModel spSrcModel, IModel spTargetModel, [In]IGeomBody spGeomBody);
 SCAResult testImportExportGenPartRep(IGenericPartRep spGenPartRep);
-SCAResult testDPOFloatValue([In]IDynamicPersistentObject spDPO, [In]IPFWTest__ns.DPODynArrayContent dpoContent, out IPFWTest__ns.SCAResultSequence errValues, out SCAInt64Sequence testValues);
-SCAResult testDPOValues([In]IDynamicPersistentObject spDPO, [In]IDynamicPersistentObject spDPO2, out IPFWTest__ns.SCAResultSequence errValues, out SCAInt64Sequence testValues);
+SCAResult testDPOFloatValue([In]IDynamicPersistentObject spDPO, [In]IPFWTest__ns.DPODynArrayContent dpoContent, out SCA.Framework.SCAResultSequence errValues, out SCAInt64Sequence testValues);
+SCAResult testDPOValues([In]IDynamicPersistentObject spDPO, [In]IDynamicPersistentObject spDPO2, out SCA.Framework.SCAResultSequence errValues, out SCAInt64Sequence testValues);
 SCAResult testDPOFind(IDPOSequence spSolution, IDPOSequence spOutput, out bool outputCorrect);
 SCAResult testTypeRegistryIterator(out uint numTypes, out uint numTypesWithChildren);
 SCAResult startTimer();

@@ -74,7 +74,7 @@ public struct PfwError
 [StructLayout(LayoutKind.Sequential, Pack=8)]
 public struct POReference
 {
-	public SCA.PersistenceFW.CAEData.SCAIService spObj;
+	public SCA.SCAIService spObj;
 	/// <summary>
 	/// Unsigned, so zero is the smallest subtype that can be stored.
 	/// </summary>

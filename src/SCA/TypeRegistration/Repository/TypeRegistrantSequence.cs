@@ -10,14 +10,14 @@ namespace SCA.TypeRegistration.Repository
     /// List of registrants printed with each element's ToString and a trailing space, as in "[a b
     /// ]". A null element throws when printed.
     /// </summary>
-    public class TypeRegistrantSequence  : System.Collections.Generic.List<SCA.TypeRegistration.SCAITypeRegistrant>
+    public class TypeRegistrantSequence  : System.Collections.Generic.List<SCA.TypeRegistration.Repository.SCAITypeRegistrant>
     {
         public TypeRegistrantSequence() { }
         public TypeRegistrantSequence(int initialCapacity) : base(initialCapacity) { }
         public override string ToString()
         {
             string ret = "[";
-            foreach(SCA.TypeRegistration.SCAITypeRegistrant item in this)
+            foreach(SCA.TypeRegistration.Repository.SCAITypeRegistrant item in this)
             {
                 ret += item.ToString()+" ";
             }

@@ -2,6 +2,8 @@ namespace SCA.Framework {
   using System;
   using SCA;
 
+  // SCAITaskManager stands in SCAITaskManager.cs too; that copy is the one built.
+#if DUPLICATE_SCAITASKMANAGER
   /// <summary>
   /// Interface SCAITaskManager
   /// </summary>
@@ -106,6 +108,7 @@ namespace SCA.Framework {
     SCAResult queryAvailableResource(System.String name, out System.UInt64 available);
   }
   // End of Interface SCAITaskManager
+#endif
 
   /// <summary>
   /// Interface SCAITaskManagerCleanup_Internal

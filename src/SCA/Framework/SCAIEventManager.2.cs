@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Routes events through named domains and numeric channels.
 	/// </summary>
-	public interface SCAIEventManager : SCA.SCAIService
+	public partial interface SCAIEventManager : SCA.SCAIService
 	{
 		/// <summary>
 		/// A domain is created by name, and later calls use the Int64 ID returned here.

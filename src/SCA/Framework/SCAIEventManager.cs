@@ -1,7 +1,7 @@
 namespace SCA.Framework
 {
 
-  public interface SCAIEventManager : SCAIService
+  public partial interface SCAIEventManager : SCAIService
   {
 
     SCA.SCAResult createInternalDomain(System.String dName, out System.Int64 dID);
@@ -14,10 +14,6 @@ namespace SCA.Framework
     SCA.SCAResult postTaskEvent(System.Int64 channelDomainID, System.Int32 eID, SCA.Framework.SCAIBaseTask data);
 
     SCA.SCAResult postSCAThreadEvent(System.Int64 channelDomainID, System.Int32 eID, SCA.SCAAny data);
-
-    SCA.SCAResult deleteChannel(System.Int64 cID);
-
-    SCA.SCAResult deleteDomain(System.Int64 dID);
 
     /// <summary>
     /// Registration creates a channel and returns its cID. That cID is what deregisterListener
@@ -40,8 +36,6 @@ namespace SCA.Framework
     SCA.SCAResult setPersistentDomainCapacityInBytes(System.Int64 dID, System.Int32 capacityInBytes);
 
     SCA.SCAResult reconfigureSCAThreadListener(System.Int64 dID, System.Int64 cID, SCA.Framework.SCAIEventListener iListener, System.Int32 lPriority, System.Int32 eFilter, System.Int32 resourcePriority, SCA.Framework.SCAIBaseTask task);
-
-    SCA.SCAResult getDomainName(System.Int64 dID, out System.String dName);
 
     SCA.SCAResult replaceEvent(System.Int64 chanID, System.Int64 eventID, System.Int32 newEventType, SCA.SCAAny newData);
 

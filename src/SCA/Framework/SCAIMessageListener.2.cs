@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// Receives dispatched messages.
 	/// </summary>
-	public interface SCAIMessageListener : SCA.SCAIService
+	public partial interface SCAIMessageListener : SCA.SCAIService
 	{
 		/// <summary>
 		/// The text arrives already formatted, together with its severity.

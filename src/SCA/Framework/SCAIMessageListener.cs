@@ -1,7 +1,7 @@
 namespace SCA.Framework
 {
 
-  public interface SCAIMessageListener : SCAIService
+  public partial interface SCAIMessageListener : SCAIService
   {
 
     /// <summary>

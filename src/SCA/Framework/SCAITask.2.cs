@@ -19,7 +19,7 @@ namespace SCA.Framework
 	/// <summary>
 	/// A task that can be run.
 	/// </summary>
-	public interface SCAITask : SCA.Framework.SCAIBaseTask, SCA.SCAIService
+	public partial interface SCAITask : SCA.Framework.SCAIBaseTask, SCA.SCAIService
 	{
 		/// <summary>
 		/// Returns void, so any result must be kept by the task itself.

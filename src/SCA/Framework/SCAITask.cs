@@ -1,7 +1,7 @@
 namespace SCA.Framework
 {
 
-  public interface SCAITask : SCAIBaseTask
+  public partial interface SCAITask : SCAIBaseTask
   {
 
     /// <summary>

@@ -181,7 +181,7 @@ public abstract class SCATaskImpl : SCAITask, SCAIBaseTask, SCAIService, SCAIEve
 
 			// Channel numbers are narrowed to int for the event, so channels must fit in an int.
 			scaevent.pID = (int)m_progressChan;
-			scaevent.eID = (int)EventType.PROGRESS_TYPE;
+			scaevent.eID = (int)EventIds.EID_PROGRESS;
 			ev.taskID = getInstanceID();
 			ev.taskName = m_taskName;
 			ev.progress = m_progress;
@@ -370,7 +370,7 @@ public abstract class SCATaskImpl : SCAITask, SCAIBaseTask, SCAIService, SCAIEve
 	public HandleEventStatus handleEvent(SCAEvent scaevent) {
 		// Events on the cancel channel are acted on only when their payload equals this task's ID.
 		// Cancels for other tasks on a shared channel are left unhandled.
-		if (scaevent.eID == (int)TaskEvents.CANCEL_TASK_TYPE) {
+		if (scaevent.eID == (int)EventIds.EID_CANCEL) {
 			try {
 				if (scaevent.data.getSCAInt64() == m_instanceID) {
 					cancel();
@@ -474,5 +474,13 @@ public abstract class SCATaskImpl : SCAITask, SCAIBaseTask, SCAIService, SCAIEve
 	}
 
 	public abstract void execute();
+
+	/// <summary>
+	/// Runs the task for the worker; its result goes into the task's error information.
+	/// </summary>
+	public SCAResult doWork() {
+		execute();
+		return getErrorInfo();
+	}
 }
 }

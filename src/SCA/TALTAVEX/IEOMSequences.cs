@@ -1018,3 +1018,1086 @@ namespace SCA.TALTAVEX
 		}
 	}
 }
+
+namespace SCA.TALTAVEX
+{
+	/// <summary>
+	/// Ordered list of AssemblyRepOverlayStruct values.
+	/// </summary>
+	public class AssemblyRepOverlayStructSequence : List<AssemblyRepOverlayStruct> 
+	{
+		public AssemblyRepOverlayStructSequence() {}
+		public AssemblyRepOverlayStructSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(AssemblyRepOverlayStruct item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of data sets.
+	/// </summary>
+	public class IDataSetBaseSequence : List<IDataSetBase> 
+	{
+		public IDataSetBaseSequence() {}
+		public IDataSetBaseSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IDataSetBase item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of assemblies.
+	/// </summary>
+	public class IEOMAssemblySequence : List<IEOMAssembly> 
+	{
+		public IEOMAssemblySequence() {}
+		public IEOMAssemblySequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMAssembly item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of boundary events.
+	/// </summary>
+	public class IEOMBoundaryEventSequence : List<IEOMBoundaryEvent> 
+	{
+		public IEOMBoundaryEventSequence() {}
+		public IEOMBoundaryEventSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMBoundaryEvent item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of boundary event lists; each item prints as its own bracketed list.
+	/// </summary>
+	public class IEOMBoundaryEventSequenceSequence : List<IEOMBoundaryEventSequence> 
+	{
+		public IEOMBoundaryEventSequenceSequence() {}
+		public IEOMBoundaryEventSequenceSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMBoundaryEventSequence item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of change entries.
+	/// </summary>
+	public class IEOMChangeEntrySequence : List<IEOMChangeEntry> 
+	{
+		public IEOMChangeEntrySequence() {}
+		public IEOMChangeEntrySequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMChangeEntry item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of connections.
+	/// </summary>
+	public class IEOMConnectionSequence : List<IEOMConnection> 
+	{
+		public IEOMConnectionSequence() {}
+		public IEOMConnectionSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMConnection item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of contact groups.
+	/// </summary>
+	public class IEOMContactGroupSequence : List<IEOMContactGroup> 
+	{
+		public IEOMContactGroupSequence() {}
+		public IEOMContactGroupSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMContactGroup item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of coordinate systems.
+	/// </summary>
+	public class IEOMCoordSystemSequence : List<IEOMCoordSystem> 
+	{
+		public IEOMCoordSystemSequence() {}
+		public IEOMCoordSystemSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMCoordSystem item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of cross section sensor arrays.
+	/// </summary>
+	public class IEOMCrossSectionSensorArraySequence : List<IEOMCrossSectionSensorArray> 
+	{
+		public IEOMCrossSectionSensorArraySequence() {}
+		public IEOMCrossSectionSensorArraySequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMCrossSectionSensorArray item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of cross section sensors.
+	/// </summary>
+	public class IEOMCrossSectionSensorSequence : List<IEOMCrossSectionSensor> 
+	{
+		public IEOMCrossSectionSensorSequence() {}
+		public IEOMCrossSectionSensorSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMCrossSectionSensor item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of damping tables.
+	/// </summary>
+	public class IEOMDampingTableSequence : List<IEOMDampingTable> 
+	{
+		public IEOMDampingTableSequence() {}
+		public IEOMDampingTableSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMDampingTable item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of dynamic load frequency dependences.
+	/// </summary>
+	public class IEOMDynamicLoadFrequencyDependenceSequence : List<IEOMDynamicLoadFrequencyDependence> 
+	{
+		public IEOMDynamicLoadFrequencyDependenceSequence() {}
+		public IEOMDynamicLoadFrequencyDependenceSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMDynamicLoadFrequencyDependence item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of dynamic load time histories.
+	/// </summary>
+	public class IEOMDynamicLoadTimeHistorySequence : List<IEOMDynamicLoadTimeHistory> 
+	{
+		public IEOMDynamicLoadTimeHistorySequence() {}
+		public IEOMDynamicLoadTimeHistorySequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMDynamicLoadTimeHistory item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of geometric tie connector representations.
+	/// </summary>
+	public class IEOMGeomTieConnectorRepSequence : List<IEOMGeomTieConnectorRep> 
+	{
+		public IEOMGeomTieConnectorRepSequence() {}
+		public IEOMGeomTieConnectorRepSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMGeomTieConnectorRep item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of global structural damping entries.
+	/// </summary>
+	public class IEOMGlobalStructuralDampingSequence : List<IEOMGlobalStructuralDamping> 
+	{
+		public IEOMGlobalStructuralDampingSequence() {}
+		public IEOMGlobalStructuralDampingSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMGlobalStructuralDamping item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of glue representations.
+	/// </summary>
+	public class IEOMGlueRepSequence : List<IEOMGlueRep> 
+	{
+		public IEOMGlueRepSequence() {}
+		public IEOMGlueRepSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMGlueRep item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of initial conditions.
+	/// </summary>
+	public class IEOMInitialConditionSequence : List<IEOMInitialCondition> 
+	{
+		public IEOMInitialConditionSequence() {}
+		public IEOMInitialConditionSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMInitialCondition item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of instances.
+	/// </summary>
+	public class IEOMInstanceSequence : List<IEOMInstance> 
+	{
+		public IEOMInstanceSequence() {}
+		public IEOMInstanceSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMInstance item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of interaction representations.
+	/// </summary>
+	public class IEOMInteractionRepSequence : List<IEOMInteractionRep> 
+	{
+		public IEOMInteractionRepSequence() {}
+		public IEOMInteractionRepSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMInteractionRep item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of interactions.
+	/// </summary>
+	public class IEOMInteractionSequence : List<IEOMInteraction> 
+	{
+		public IEOMInteractionSequence() {}
+		public IEOMInteractionSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMInteraction item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of joint interaction representations.
+	/// </summary>
+	public class IEOMJointInteractionRepSequence : List<IEOMJointInteractionRep> 
+	{
+		public IEOMJointInteractionRepSequence() {}
+		public IEOMJointInteractionRepSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMJointInteractionRep item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of load events.
+	/// </summary>
+	public class IEOMLoadEventSequence : List<IEOMLoadEvent> 
+	{
+		public IEOMLoadEventSequence() {}
+		public IEOMLoadEventSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMLoadEvent item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of load event lists; each item prints as its own bracketed list.
+	/// </summary>
+	public class IEOMLoadEventSequenceSequence : List<IEOMLoadEventSequence> 
+	{
+		public IEOMLoadEventSequenceSequence() {}
+		public IEOMLoadEventSequenceSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMLoadEventSequence item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of loads.
+	/// </summary>
+	public class IEOMLoadSequence : List<IEOMLoad> 
+	{
+		public IEOMLoadSequence() {}
+		public IEOMLoadSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMLoad item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of model constraint events.
+	/// </summary>
+	public class IEOMModelConstraintEventSequence : List<IEOMModelConstraintEvent> 
+	{
+		public IEOMModelConstraintEventSequence() {}
+		public IEOMModelConstraintEventSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMModelConstraintEvent item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of model load events.
+	/// </summary>
+	public class IEOMModelLoadEventSequence : List<IEOMModelLoadEvent> 
+	{
+		public IEOMModelLoadEventSequence() {}
+		public IEOMModelLoadEventSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMModelLoadEvent item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of non-design regions.
+	/// </summary>
+	public class IEOMNonDesignRegionSequence : List<IEOMNonDesignRegion> 
+	{
+		public IEOMNonDesignRegionSequence() {}
+		public IEOMNonDesignRegionSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMNonDesignRegion item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of objects.
+	/// </summary>
+	public class IEOMObjectSequence : List<IEOMObject> 
+	{
+		public IEOMObjectSequence() {}
+		public IEOMObjectSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMObject item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of overhang manufacturing constraints.
+	/// </summary>
+	public class IEOMOverhangManufConstraintSequence : List<IEOMOverhangManufConstraint> 
+	{
+		public IEOMOverhangManufConstraintSequence() {}
+		public IEOMOverhangManufConstraintSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMOverhangManufConstraint item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of planes.
+	/// </summary>
+	public class IEOMPlaneSequence : List<IEOMPlane> 
+	{
+		public IEOMPlaneSequence() {}
+		public IEOMPlaneSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMPlane item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of 1D profiles.
+	/// </summary>
+	public class IEOMProfile1DSequence : List<IEOMProfile1D> 
+	{
+		public IEOMProfile1DSequence() {}
+		public IEOMProfile1DSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMProfile1D item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of scenarios.
+	/// </summary>
+	public class IEOMScenarioSequence : List<IEOMScenario> 
+	{
+		public IEOMScenarioSequence() {}
+		public IEOMScenarioSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMScenario item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of sensors.
+	/// </summary>
+	public class IEOMSensorSequence : List<IEOMSensor> 
+	{
+		public IEOMSensorSequence() {}
+		public IEOMSensorSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMSensor item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of simulation scenarios.
+	/// </summary>
+	public class IEOMSimulationScenarioSequence : List<IEOMSimulationScenario> 
+	{
+		public IEOMSimulationScenarioSequence() {}
+		public IEOMSimulationScenarioSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMSimulationScenario item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of studies.
+	/// </summary>
+	public class IEOMStudySequence : List<IEOMStudy> 
+	{
+		public IEOMStudySequence() {}
+		public IEOMStudySequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMStudy item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of tasks.
+	/// </summary>
+	public class IEOMTaskSequence : List<IEOMTask> 
+	{
+		public IEOMTaskSequence() {}
+		public IEOMTaskSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMTask item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of topology responses.
+	/// </summary>
+	public class IEOMTopoResponsesSequence : List<IEOMTopoResponses> 
+	{
+		public IEOMTopoResponsesSequence() {}
+		public IEOMTopoResponsesSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IEOMTopoResponses item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of generic attributes.
+	/// </summary>
+	public class IGenericAttributeSequence : List<IGenericAttribute> 
+	{
+		public IGenericAttributeSequence() {}
+		public IGenericAttributeSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(IGenericAttribute item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of MaterialAttributionData values.
+	/// </summary>
+	public class MaterialAttributionDataSequence : List<MaterialAttributionData> 
+	{
+		public MaterialAttributionDataSequence() {}
+		public MaterialAttributionDataSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(MaterialAttributionData item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of node ids, unsigned 64-bit.
+	/// </summary>
+	public class NodeIds : List<UInt64> 
+	{
+		public NodeIds() {}
+		public NodeIds(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(UInt64 item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of node id lists; each item prints as its own bracketed list.
+	/// </summary>
+	public class NodeIdsSequence : List<NodeIds> 
+	{
+		public NodeIdsSequence() {}
+		public NodeIdsSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(NodeIds item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of NodeTieDefinition values.
+	/// </summary>
+	public class NodeTieDefinitionSequence : List<NodeTieDefinition> 
+	{
+		public NodeTieDefinitionSequence() {}
+		public NodeTieDefinitionSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(NodeTieDefinition item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// The element type is OrphaningOperation, although the class name has no Sequence suffix.
+	/// </summary>
+	public class OrphaningOperations : List<OrphaningOperation> 
+	{
+		public OrphaningOperations() {}
+		public OrphaningOperations(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(OrphaningOperation item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of OverlayData values.
+	/// </summary>
+	public class OverlayDataSequence : List<OverlayData> 
+	{
+		public OverlayDataSequence() {}
+		public OverlayDataSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(OverlayData item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of PartMinMaxId values.
+	/// </summary>
+	public class PartMinMaxIdSequence : List<PartMinMaxId> 
+	{
+		public PartMinMaxIdSequence() {}
+		public PartMinMaxIdSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(PartMinMaxId item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of Point values.
+	/// </summary>
+	public class PointSequence : List<Point> 
+	{
+		public PointSequence() {}
+		public PointSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(Point item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of PropertyAttributionData values.
+	/// </summary>
+	public class PropertyAttributionDataSequence : List<PropertyAttributionData> 
+	{
+		public PropertyAttributionDataSequence() {}
+		public PropertyAttributionDataSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(PropertyAttributionData item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// The element type is RepEntry, although the class name has no Sequence suffix.
+	/// </summary>
+	public class RepEntries : List<RepEntry> 
+	{
+		public RepEntries() {}
+		public RepEntries(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(RepEntry item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of TableCellType values.
+	/// </summary>
+	public class TableCellTypeSequence : List<TableCellType> 
+	{
+		public TableCellTypeSequence() {}
+		public TableCellTypeSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(TableCellType item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of TieDOFWeightDefinition values.
+	/// </summary>
+	public class TieDOFWeightDefinitionSequence : List<TieDOFWeightDefinition> 
+	{
+		public TieDOFWeightDefinitionSequence() {}
+		public TieDOFWeightDefinitionSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(TieDOFWeightDefinition item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of TiePair values.
+	/// </summary>
+	public class TiePairSequence : List<TiePair> 
+	{
+		public TiePairSequence() {}
+		public TiePairSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(TiePair item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of availableBoundaryEvent values.
+	/// </summary>
+	public class availableBoundaryEventSequence : List<availableBoundaryEvent> 
+	{
+		public availableBoundaryEventSequence() {}
+		public availableBoundaryEventSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(availableBoundaryEvent item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+	
+	/// <summary>
+	/// Ordered list of availableLoadEvent values.
+	/// </summary>
+	public class availableLoadEventSequence : List<availableLoadEvent> 
+	{
+		public availableLoadEventSequence() {}
+		public availableLoadEventSequence(int initialCapacity) : base(initialCapacity) {}
+		
+		public override string ToString() 
+		{
+			string tmp = "[";
+			foreach(availableLoadEvent item in this)
+			{
+				tmp = tmp + item.ToString() + " " ; 
+			}
+			tmp = tmp + "]";
+			return tmp;
+		}
+	}
+}

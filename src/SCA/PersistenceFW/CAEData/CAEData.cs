@@ -1234,3 +1234,627 @@ namespace SCA.PersistenceFW.CAEData {
     }
 
 } // SCA.PersistenceFW.CAEData
+
+namespace SCA.PersistenceFW.CAEData {
+    using System.Collections.Generic;
+
+    /// <summary>
+    /// Sequence of Alias with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class AliasSequence : List<Alias> {
+       public AliasSequence()
+        {
+        }
+        public AliasSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (Alias elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of ChunkData with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class ChunkDataSequence : List<ChunkData> {
+       public ChunkDataSequence()
+        {
+        }
+        public ChunkDataSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (ChunkData elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of CoordSys with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class CoordSysSequence : List<CoordSys> {
+       public CoordSysSequence()
+        {
+        }
+        public CoordSysSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (CoordSys elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of Dictionary with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class DictionarySequence : List<Dictionary> {
+       public DictionarySequence()
+        {
+        }
+        public DictionarySequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (Dictionary elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of Discipline with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class DisciplineSequence : List<Discipline> {
+       public DisciplineSequence()
+        {
+        }
+        public DisciplineSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (Discipline elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of ElementAssociation with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class ElementAssociationSequence : List<ElementAssociation> {
+       public ElementAssociationSequence()
+        {
+        }
+        public ElementAssociationSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (ElementAssociation elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of ElementEdge with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class ElementEdgeSequence : List<ElementEdge> {
+       public ElementEdgeSequence()
+        {
+        }
+        public ElementEdgeSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (ElementEdge elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// List of ElementEdgeSequence lists with the same two-level layout as SCAInt32SequenceSequence.
+    /// </summary>
+    public class ElementEdgeSequenceSequence : List<ElementEdgeSequence> {
+       public ElementEdgeSequenceSequence()
+        {
+        }
+        public ElementEdgeSequenceSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (ElementEdgeSequence elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of ElementFace with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class ElementFaceSequence : List<ElementFace> {
+       public ElementFaceSequence()
+        {
+        }
+        public ElementFaceSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (ElementFace elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// List of ElementFaceSequence lists with the same two-level layout as SCAInt32SequenceSequence.
+    /// </summary>
+    public class ElementFaceSequenceSequence : List<ElementFaceSequence> {
+       public ElementFaceSequenceSequence()
+        {
+        }
+        public ElementFaceSequenceSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (ElementFaceSequence elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of ElementStruct with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class ElementStructSequence : List<ElementStruct> {
+       public ElementStructSequence()
+        {
+        }
+        public ElementStructSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (ElementStruct elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of ElementsData with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class ElementsDataSequence : List<ElementsData> {
+       public ElementsDataSequence()
+        {
+        }
+        public ElementsDataSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (ElementsData elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of EntityHandle with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class EntityHandleSequence : List<EntityHandle> {
+       public EntityHandleSequence()
+        {
+        }
+        public EntityHandleSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (EntityHandle elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of EntityRef with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class EntityRefSequence : List<EntityRef> {
+       public EntityRefSequence()
+        {
+        }
+        public EntityRefSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (EntityRef elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of EntityReference with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class EntityReferenceSequence : List<EntityReference> {
+       public EntityReferenceSequence()
+        {
+        }
+        public EntityReferenceSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (EntityReference elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of FEMIdsInPart with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class FEMIdsInPartSequence : List<FEMIdsInPart> {
+       public FEMIdsInPartSequence()
+        {
+        }
+        public FEMIdsInPartSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (FEMIdsInPart elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of GenericAttr with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class GenericAttrSequence : List<GenericAttr> {
+       public GenericAttrSequence()
+        {
+        }
+        public GenericAttrSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (GenericAttr elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of GenericMeshProperty with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class GenericMeshPropertySequence : List<GenericMeshProperty> {
+       public GenericMeshPropertySequence()
+        {
+        }
+        public GenericMeshPropertySequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (GenericMeshProperty elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of GenericType with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class GenericTypeSequence : List<GenericType> {
+       public GenericTypeSequence()
+        {
+        }
+        public GenericTypeSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (GenericType elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of GeometryBulkData with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class GeometryBulkDataSequence : List<GeometryBulkData> {
+       public GeometryBulkDataSequence()
+        {
+        }
+        public GeometryBulkDataSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (GeometryBulkData elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// The class name differs from its element type: it holds ICExclusionSpecification items.
+    /// Construction and print rules are the same as IProjectSequence.
+    /// </summary>
+    public class ICExclusionList : List<ICExclusionSpecification> {
+       public ICExclusionList()
+        {
+        }
+        public ICExclusionList(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (ICExclusionSpecification elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of ImportMergeRule with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class ImportMergeRuleSequence : List<ImportMergeRule> {
+       public ImportMergeRuleSequence()
+        {
+        }
+        public ImportMergeRuleSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (ImportMergeRule elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of MeshFeatureParameters with the same construction and print rules as
+    /// IProjectSequence.
+    /// </summary>
+    public class MeshFeatureParametersSequence : List<MeshFeatureParameters> {
+       public MeshFeatureParametersSequence()
+        {
+        }
+        public MeshFeatureParametersSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (MeshFeatureParameters elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of MeshParameter with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class MeshParameterSequence : List<MeshParameter> {
+       public MeshParameterSequence()
+        {
+        }
+        public MeshParameterSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (MeshParameter elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of ModelSpecification with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class ModelSpecificationSequence : List<ModelSpecification> {
+       public ModelSpecificationSequence()
+        {
+        }
+        public ModelSpecificationSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (ModelSpecification elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of NodeStruct with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class NodeStructSequence : List<NodeStruct> {
+       public NodeStructSequence()
+        {
+        }
+        public NodeStructSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (NodeStruct elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// Sequence of ObjectPair with the same construction and print rules as IProjectSequence.
+    /// </summary>
+    public class ObjectPairSequence : List<ObjectPair> {
+       public ObjectPairSequence()
+        {
+        }
+        public ObjectPairSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (ObjectPair elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+    /// <summary>
+    /// The class name differs from its element type: it holds ShareNodeIdPair items. Construction and
+    /// print rules are the same as IProjectSequence.
+    /// </summary>
+    public class SharedNodeIdPairSequence : List<ShareNodeIdPair> {
+       public SharedNodeIdPairSequence()
+        {
+        }
+        public SharedNodeIdPairSequence(int initialCapacity) : base(initialCapacity)
+        {
+
+        }
+
+        public override string ToString() {
+            string str = "[";
+            foreach (ShareNodeIdPair elem in this) {
+                str += elem.ToString() + " ";
+            }
+            str += "]";
+            return str;
+        }
+    }
+
+} // SCA.PersistenceFW.CAEData

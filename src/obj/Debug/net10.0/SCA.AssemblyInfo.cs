@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("IDLTypesDotNet")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+cc47f143927cc6baaea5f0e8965bfe80b83ddfc0")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+3f301f1d50a7a9d5a5af5f9148e896a7912aa4ba")]
 [assembly: System.Reflection.AssemblyProductAttribute("IDLTypesDotNet")]
 [assembly: System.Reflection.AssemblyTitleAttribute("IDLTypesDotNet")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]

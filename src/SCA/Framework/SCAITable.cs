@@ -1,0 +1,12 @@
+namespace SCA.Framework
+{
+
+  /// <summary>
+  /// Table that SCAILocaleManager registers and deregisters.
+  /// </summary>
+  public interface SCAITable : SCAIService
+  {
+
+  }
+
+}

@@ -1,0 +1,12 @@
+namespace SCA.Framework
+{
+
+  /// <summary>
+  /// Base of SCAILibrary and SCAILocaleManager.
+  /// </summary>
+  public interface SCAITableAccess : SCAIService
+  {
+
+  }
+
+}

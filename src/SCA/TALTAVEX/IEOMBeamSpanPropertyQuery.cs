@@ -1,0 +1,9 @@
+namespace SCA.TALTAVEX
+{
+	/// <summary>
+	/// Query processor for beam span properties.
+	/// </summary>
+	public interface IEOMBeamSpanPropertyQuery : IEOMSectionPropertyQuery, SCAIService
+	{
+	}
+}

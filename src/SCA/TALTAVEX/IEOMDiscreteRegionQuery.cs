@@ -1,0 +1,9 @@
+namespace SCA.TALTAVEX
+{
+	/// <summary>
+	/// Query processor for discrete regions.
+	/// </summary>
+	public interface IEOMDiscreteRegionQuery : SCAIService
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace SCA.TALTAVEX
+{
+	/// <summary>
+	/// Dummy constraint.
+	/// </summary>
+	public interface IEOMDummyConstraint : SCA.TALTAVEX.IEOMConstraint
+	{
+	}
+}

@@ -34,7 +34,8 @@ namespace Framework
   public enum AggregationType
   {
     UNIQUEINNER,
-    TRANSIENTINNER
+    TRANSIENTINNER,
+    PERSISTENTALLINNER
   }
 //----------------------------------------------------------------------------//
   public enum GUIDDepManCirRefCheckMode

@@ -412,7 +412,7 @@ namespace SCA
             }
             // Only a type-code type may hold null data. Every other type needs a value for the
             // checks below.
-            if (data == null && tc != (int)SCATypeCodeID.IDL_SCATypeCode_)
+            if (data == null && tc != (int)SCATypeCodeID.TCID_Interface)
             {
                 SCASystemException e = new SCASystemException(2000000210);
                 e.setText("A type value can only be provided if an associated data value is provided");
@@ -436,116 +436,116 @@ namespace SCA
                 // listed are stored unchecked.
                 switch ((SCATypeCodeID)(tc))
                 {
-                    case SCATypeCodeID.IDL_SCAInt8:
+                    case SCATypeCodeID.TCID_Int8:
                         if (!typeof(sbyte).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCAUInt8:
+                    case SCATypeCodeID.TCID_UInt8:
                         if (!typeof(byte).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCAInt16:
+                    case SCATypeCodeID.TCID_Int16:
                         if (!typeof(Int16).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCAUInt16:
+                    case SCATypeCodeID.TCID_UInt16:
                         if (!typeof(UInt16).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCAInt32:
+                    case SCATypeCodeID.TCID_Int32:
                         if (!typeof(Int32).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCAUInt32:
+                    case SCATypeCodeID.TCID_UInt32:
                         if (!typeof(UInt32).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCAInt64:
+                    case SCATypeCodeID.TCID_Int64:
                         if (!typeof(Int64).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCAUInt64:
+                    case SCATypeCodeID.TCID_UInt64:
                         if (!typeof(UInt64).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCAReal32:
+                    case SCATypeCodeID.TCID_Real32:
                         if (!typeof(Single).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCAReal64:
+                    case SCATypeCodeID.TCID_Real64:
                         if (!typeof(Double).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCAChar: // note C# char type is unicode and can hold more than utf8 char        
+                    case SCATypeCodeID.TCID_Char: // note C# char type is unicode and can hold more than utf8 char        
                         if (!typeof(Char).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCAString:
+                    case SCATypeCodeID.TCID_String:
                         // testing shows that if a SCATypeCodeID has the name string, it is treated as regular clr string
                         if (!typeof(String).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCAWChar: // note C# char type is unicode and can hold more than utf8 char 
+                    case SCATypeCodeID.TCID_WChar: // note C# char type is unicode and can hold more than utf8 char 
                         if (!typeof(Char).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCAWString:
+                    case SCATypeCodeID.TCID_WString:
                         // testing shows that if a SCATypeCodeID has the name string, it is treated as regular clr string
                         if (!typeof(String).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCABool:
+                    case SCATypeCodeID.TCID_Bool:
                         if (!typeof(Boolean).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCAAny:
-                    case SCATypeCodeID.IDL_SCAValueBase:
-                    case SCATypeCodeID.IDL_SCAException:
+                    case SCATypeCodeID.TCID_Any:
+                    case SCATypeCodeID.TCID_TypeDef:
+                    case SCATypeCodeID.TCID_Exception:
                         // Resolves typedefs and requires the CLR full name of the data to equal
                         // the base SCA name.
                         checkName();
                         break;
 
                     // TypeCode and Result are stored without any value check.
-                    case SCATypeCodeID.IDL_SCATypeCode:
-                    case SCATypeCodeID.IDL_SCAResult:
+                    case SCATypeCodeID.TCID_TypeCode:
+                    case SCATypeCodeID.TCID_Result:
                         break;
 
-                    case SCATypeCodeID.IDL_SCAUChar:
+                    case SCATypeCodeID.TCID_UChar:
                         if (!typeof(Char).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCAUString:
+                    case SCATypeCodeID.TCID_UString:
                         // testing shows that if a SCATypeCodeID has the name string, it is treated as regular clr string
                         if (!typeof(String).IsInstanceOfType(m_data))
                             badValue(m_type);
                         break;
 
-                    case SCATypeCodeID.IDL_SCASequenceAny:
-                    case SCATypeCodeID.IDL_SCASequenceAnyVector:
-                    case SCATypeCodeID.IDL_SCASequenceBoolean:
-                    case SCATypeCodeID.IDL_SCASequenceVectorBoolean:
-                    case SCATypeCodeID.IDL_SCASequenceChar:
+                    case SCATypeCodeID.TCID_Vector:
+                    case SCATypeCodeID.TCID_Map:
+                    case SCATypeCodeID.TCID_Sequence:
+                    case SCATypeCodeID.TCID_Enum:
+                    case SCATypeCodeID.TCID_Struct:
                         checkName();
                         break;
 
-                    case SCATypeCodeID.IDL_SCASequenceVectorChar:
+                    case SCATypeCodeID.TCID_Array:
                         // A char vector is accepted only when the data is an array, whatever its
                         // element type.
                         if (m_data.GetType().IsArray)
@@ -555,7 +555,7 @@ namespace SCA
                         break;
 
                     // user complex type
-                    case SCATypeCodeID.IDL_SCATypeCode_:
+                    case SCATypeCodeID.TCID_Interface:
                         // clr type names for stub and proxy are not the same as the SCA type name, so
                         // use a bit of a hack to make sure both the base name and derived name are ok
                         if (m_data != null)
@@ -584,8 +584,8 @@ namespace SCA
 
                     // ~user abstract base type and concrete impl type, will be string name check
                     // only since m_data does not have typeinfo
-                    case SCATypeCodeID.IDL_SCATypeCode__:
-                    case SCATypeCodeID.IDL_SCATypeCode___:
+                    case SCATypeCodeID.TCID_Component:
+                    case SCATypeCodeID.TCID_Service:
                         checkName();
                         break;
 

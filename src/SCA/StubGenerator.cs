@@ -53,7 +53,7 @@ namespace SCA
 
             // The assembly is run-only and lives in the current domain, so it is never saved to
             // disk.
-            AssemblyBuilder assemblyBuilder = System.Threading.Thread.GetDomain().DefineDynamicAssembly(assemblyName, AssemblyBuilderAccess.Run);
+            AssemblyBuilder assemblyBuilder = AssemblyBuilder.DefineDynamicAssembly(assemblyName, AssemblyBuilderAccess.Run);
             ModuleBuilder moduleBuilder = assemblyBuilder.DefineDynamicModule("dontcare");
             TypeBuilder typeBuilder = moduleBuilder.DefineType(iface.FullName+"_stub",
                                                                TypeAttributes.Public,

@@ -14,11 +14,11 @@ namespace SCA.TALTAVEX
  /// The five arrays describe one load entry per position, so callers keep them the same length and
  /// order.
  /// </summary>
- void setPartLoads(double[] arrayScaleFactors, long[] arrayApplicationLoadIDs, SCA.UtilDotNet.SCAUStringSequence seqLoadPartNames, ulong[] arrayuserLoadIDs, ulong[] arrayTemperatureIDs);
+ void setPartLoads(double[] arrayScaleFactors, long[] arrayApplicationLoadIDs, SCA.SCAUStringSequence seqLoadPartNames, ulong[] arrayuserLoadIDs, ulong[] arrayTemperatureIDs);
  /// <summary>
  /// Returns the same five parallel collections that setPartLoads stores, one position per load
  /// entry.
  /// </summary>
- void getPartLoads(out double[] arrayScaleFactors, out long[] arrayApplicationLoadIDs, out SCA.UtilDotNet.SCAUStringSequence seqLoadPartNames, out ulong[] arrayUserLoadIDs, out ulong[] arrayTemperatureIDs);
+ void getPartLoads(out double[] arrayScaleFactors, out long[] arrayApplicationLoadIDs, out SCA.SCAUStringSequence seqLoadPartNames, out ulong[] arrayUserLoadIDs, out ulong[] arrayTemperatureIDs);
  }
 }

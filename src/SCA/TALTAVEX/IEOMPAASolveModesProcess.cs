@@ -20,16 +20,16 @@ namespace SCA.TALTAVEX
  /// <summary>
  /// The pre-stiffening database file names are passed as a string sequence.
  /// </summary>
- void setPreStiffDatabases(SCA.UtilDotNet.SCAUStringSequence seqFileNames);
- SCA.UtilDotNet.SCAUStringSequence getPreStiffDatabases();
+ void setPreStiffDatabases(SCA.SCAUStringSequence seqFileNames);
+ SCA.SCAUStringSequence getPreStiffDatabases();
  bool checksetPreStiffDatabases();
  void clearsetPreStiffDatabases();
 
  /// <summary>
  /// These are parallel arrays: index i in each one belongs to the same load entry.
  /// </summary>
- void setPartLoads(double[] arrayScaleFactors ,long[] arrayApplicationLoadIDs, SCA.UtilDotNet.SCAUStringSequence seqLoadPartNames, ulong[] arrayuserLoadIDs, ulong[] arrayTemperatureIDs);
- void getPartLoads(out double[] arrayScaleFactors, out long[] arrayApplicationLoadIDs, out SCA.UtilDotNet.SCAUStringSequence seqLoadPartNames, out ulong[] arrayUserLoadIDs, out ulong[] arrayTemperatureIDs);
+ void setPartLoads(double[] arrayScaleFactors ,long[] arrayApplicationLoadIDs, SCA.SCAUStringSequence seqLoadPartNames, ulong[] arrayuserLoadIDs, ulong[] arrayTemperatureIDs);
+ void getPartLoads(out double[] arrayScaleFactors, out long[] arrayApplicationLoadIDs, out SCA.SCAUStringSequence seqLoadPartNames, out ulong[] arrayUserLoadIDs, out ulong[] arrayTemperatureIDs);
  /// <summary>
  /// The pre-stiffening subcase id is unsigned, unlike the signed method id above.
  /// </summary>

@@ -18,7 +18,7 @@ namespace SCA.TALTAVEX
  /// Scale factors, application load ids, part names, user load ids and temperature ids line up by
  /// index.
  /// </summary>
- void setPartLoads(double[] arrayScaleFactors ,long[] arrayApplicationLoadIDs, SCA.UtilDotNet.SCAUStringSequence seqLoadPartNames, ulong[] arrayuserLoadIDs, ulong[] arrayTemperatureIDs);
- void getPartLoads(out double[] arrayScaleFactors, out long[] arrayApplicationLoadIDs, out SCA.UtilDotNet.SCAUStringSequence seqLoadPartNames, out ulong[] arrayUserLoadIDs, out ulong[] arrayTemperatureIDs);
+ void setPartLoads(double[] arrayScaleFactors ,long[] arrayApplicationLoadIDs, SCA.SCAUStringSequence seqLoadPartNames, ulong[] arrayuserLoadIDs, ulong[] arrayTemperatureIDs);
+ void getPartLoads(out double[] arrayScaleFactors, out long[] arrayApplicationLoadIDs, out SCA.SCAUStringSequence seqLoadPartNames, out ulong[] arrayUserLoadIDs, out ulong[] arrayTemperatureIDs);
  }
 }

@@ -80,7 +80,7 @@ namespace SCA.TALTAVEX
  IEOMLayeredPanel getLayeredPanel(string name);
  IEOMLayeredPanelSequence getLayeredPanels();
  void removeLayeredPanel(ref IEOMLayeredPanel spLayeredPanel);
- SCA.UtilDotNet.SCAUInt64Sequence getConnectionIds();
+ SCA.SCAUInt64Sequence getConnectionIds();
  IEOMPlane createDatumPlane(string name);
  IEOMPlaneSequence getDatumPlanes();
  bool hasNonStructuralMassContainer();

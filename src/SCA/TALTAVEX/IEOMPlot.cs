@@ -9,8 +9,8 @@ namespace SCA.TALTAVEX
  /// </summary>
  public interface IEOMPlot : IEOMDynamicObject, IEOMObject, IEOMDependencies, IObjectRepair
  {
- void setEventNames(SCA.UtilDotNet.SCAUStringSequence value);
- SCA.UtilDotNet.SCAUStringSequence getEventNames();
+ void setEventNames(SCA.SCAUStringSequence value);
+ SCA.SCAUStringSequence getEventNames();
  bool checksetEventNames();
  void clearsetEventNames();
  /// <summary>

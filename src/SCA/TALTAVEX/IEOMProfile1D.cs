@@ -21,8 +21,8 @@ namespace SCA.TALTAVEX
  /// <summary>
  /// annotations and indexes are parallel; each string is tied to the index at the same position.
  /// </summary>
- void setEdgeAnnotations(SCA.UtilDotNet.SCAUStringSequence annotations, uint[] indexes);
- void getEdgeAnnotations(out SCA.UtilDotNet.SCAUStringSequence annotations, out uint[] indexes);
+ void setEdgeAnnotations(SCA.SCAUStringSequence annotations, uint[] indexes);
+ void getEdgeAnnotations(out SCA.SCAUStringSequence annotations, out uint[] indexes);
  bool checksetEdgeAnnotations();
  void clearsetEdgeAnnotations();
  /// <summary>
@@ -32,8 +32,8 @@ namespace SCA.TALTAVEX
  void addEdgeAnnotation(string annotation, uint index);
  void removeEdgeAnnotation(uint index);
  string getEdgeAnnotationByIndex(uint index);
- void setVertexAnnotations(SCA.UtilDotNet.SCAUStringSequence annotations, uint[] indexes);
- void getVertexAnnotations(out SCA.UtilDotNet.SCAUStringSequence annotations, out uint[] indexes);
+ void setVertexAnnotations(SCA.SCAUStringSequence annotations, uint[] indexes);
+ void getVertexAnnotations(out SCA.SCAUStringSequence annotations, out uint[] indexes);
  bool checksetVertexAnnotations();
  void clearsetVertexAnnotations();
  void addVertexAnnotation(string annotation, uint index);

@@ -70,8 +70,8 @@ namespace DotNetSubComponentManager
                     s_env.registerDebugType(BitConverter.ToUInt64(uuid, 0), BitConverter.ToUInt64(uuid, 8));
                 }
 
-                long logger = register(new Logger(s_config), "SCA.Framework.Logger", "SCA.Framework.Logger.SCAILogger");
-                long policies = register(new ErrorPolicyManager(s_config), "SCA.Framework.ErrorPolicyManager", "SCA.Framework.SCAIErrorPolicyManager");
+                long logger = register(new Logger(), "SCA.Framework.Logger", "SCA.Framework.Logger.SCAILogger");
+                long policies = register(new ErrorPolicyManager(), "SCA.Framework.ErrorPolicyManager", "SCA.Framework.SCAIErrorPolicyManager");
                 long events = register(new EventManager(), "SCA.Framework.EventManager", "SCA.Framework.SCAIEventManager");
                 register(new ServiceManager(logger, policies, events), "SCA.Framework.ServiceManager", "SCA.Framework.SCAIKernelAccess");
                 register(new TaskManager(), "SCA.Framework.TaskManager", "SCA.Framework.SCAITaskManager");

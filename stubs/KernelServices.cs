@@ -90,27 +90,21 @@ namespace DotNetSubComponentManager
     }
 
     /// <summary>
-    /// SCA.Framework.Logger: writes each message with its severity to the file that "log.file"
-    /// names, or to standard error.
+    /// SCA.Framework.Logger: writes each message with its severity to the file that the running
+    /// kernel's "log.file" names, or to standard error.
     /// </summary>
     internal class Logger
     {
-        private readonly string m_logFile;
-
-        public Logger(KernelConfig config)
-        {
-            m_logFile = config.get("log.file", null);
-        }
-
         public SCAResult logMessage(string message, Severity sev)
         {
+            string logFile = Invocation.s_config.get("log.file", null);
             string line = sev + ": " + message + Environment.NewLine;
             lock (this)
             {
-                if (m_logFile == null)
+                if (logFile == null)
                     Console.Error.Write(line);
                 else
-                    File.AppendAllText(m_logFile, line);
+                    File.AppendAllText(logFile, line);
             }
             return SCAResult.SCASuccess;
         }
@@ -124,17 +118,15 @@ namespace DotNetSubComponentManager
     }
 
     /// <summary>
-    /// The error-policy manager: "error.policies" turns the policies on, "policy.NAME" lists the
-    /// actions of policy NAME (Log, Traceback, Replace, Terminate, Minidump, Custom) and
-    /// "minidump.path" names the dump folder.
+    /// The error-policy manager, on the running kernel's settings: "error.policies" turns the
+    /// policies on, "policy.NAME" lists the actions of policy NAME (Log, Traceback, Replace,
+    /// Terminate, Minidump, Custom) and "minidump.path" names the dump folder.
     /// </summary>
     internal class ErrorPolicyManager
     {
-        private readonly KernelConfig m_config;
-
-        public ErrorPolicyManager(KernelConfig config)
+        private KernelConfig m_config
         {
-            m_config = config;
+            get { return Invocation.s_config; }
         }
 
         public SCAResult getPolicyActions(string policy, out PolicyActionSequence policyActions)

@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("IDLTypesDotNet")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+f862b22b58aed87d6b477078a3b2f0b6d9d68fcc")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+8fc62dce075ce1767223629b00c50b54209f1268")]
 [assembly: System.Reflection.AssemblyProductAttribute("IDLTypesDotNet")]
 [assembly: System.Reflection.AssemblyTitleAttribute("IDLTypesDotNet")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]

@@ -124,28 +124,23 @@ namespace DotNetSubComponentManager
     /// </summary>
     internal class ErrorPolicyManager
     {
-        private KernelConfig m_config
-        {
-            get { return Invocation.s_config; }
-        }
-
         public SCAResult getPolicyActions(string policy, out PolicyActionSequence policyActions)
         {
             policyActions = new PolicyActionSequence();
-            foreach (string action in m_config.list("policy." + policy))
+            foreach (string action in Invocation.s_config.list("policy." + policy))
                 policyActions.Add((PolicyAction)Enum.Parse(typeof(PolicyAction), "POLICY_ACTION_" + action.ToUpperInvariant()));
             return SCAResult.SCASuccess;
         }
 
         public SCAResult getErrorPolicyStatus(out bool isEnabled)
         {
-            isEnabled = m_config.isOn("error.policies");
+            isEnabled = Invocation.s_config.isOn("error.policies");
             return SCAResult.SCASuccess;
         }
 
         public SCAResult getMinidumpPath(out string minidumpPath)
         {
-            minidumpPath = m_config.get("minidump.path", Path.GetTempPath());
+            minidumpPath = Invocation.s_config.get("minidump.path", Path.GetTempPath());
             return SCAResult.SCASuccess;
         }
     }

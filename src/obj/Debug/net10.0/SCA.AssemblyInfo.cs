@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("IDLTypesDotNet")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+8fc62dce075ce1767223629b00c50b54209f1268")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+6984b7e7dc1778022a415167d1c88082345c9698")]
 [assembly: System.Reflection.AssemblyProductAttribute("IDLTypesDotNet")]
 [assembly: System.Reflection.AssemblyTitleAttribute("IDLTypesDotNet")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]

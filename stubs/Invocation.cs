@@ -225,14 +225,12 @@ namespace DotNetSubComponentManager
         }
 
         /// <summary>
-        /// A system exception passes as it is; any other exception becomes the SCASystemException
-        /// that the environment's handler gives for its kind.
+        /// The SCASystemException that the environment's handler gives for the exception's kind:
+        /// 0 a system exception, 1 another SCAException, 2 any other exception.
         /// </summary>
         private static Exception convert(Exception e, string methodName)
         {
-            if (e is SCASystemException)
-                return e;
-            return s_env.handleUnknownException(e is SCAException ? 1 : 2, methodName, e);
+            return s_env.handleUnknownException(e is SCASystemException ? 0 : e is SCAException ? 1 : 2, methodName, e);
         }
 
         /// <summary>
@@ -245,8 +243,7 @@ namespace DotNetSubComponentManager
                 return;
             byte[] uuid = Type.GetType(obj.interfaces[0]).GUID.ToByteArray();
             if (s_env.getDebug(BitConverter.ToUInt64(uuid, 0), BitConverter.ToUInt64(uuid, 8)))
-                ((Logger)s_objects[s_services["SCA.Framework.Logger"]].impl).logMessage(
-                    "call " + obj.interfaces[0] + "." + methodName, SCA.Framework.Logger.Severity.DEBUG_SEVERITY);
+                new Logger().logMessage("call " + obj.interfaces[0] + "." + methodName, SCA.Framework.Logger.Severity.DEBUG_SEVERITY);
         }
     }
 }

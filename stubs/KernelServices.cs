@@ -99,7 +99,7 @@ namespace DotNetSubComponentManager
         {
             string logFile = Invocation.s_config.get("log.file", null);
             string line = sev + ": " + message + Environment.NewLine;
-            lock (this)
+            lock (typeof(Logger))
             {
                 if (logFile == null)
                     Console.Error.Write(line);

@@ -435,11 +435,17 @@ namespace SCA
             if (m_errorManager == null)
             {
                 m_mutex.WaitOne();
-                if (m_errorManager == null)
+                try
                 {
-                    m_errorManager = new ErrorManager();
+                    if (m_errorManager == null)
+                    {
+                        m_errorManager = new ErrorManager();
+                    }
                 }
-                m_mutex.ReleaseMutex();
+                finally
+                {
+                    m_mutex.ReleaseMutex();
+                }
             }
 
             return m_errorManager;

@@ -151,6 +151,12 @@ namespace SCA.Tests
             SCA.Framework.GC.clear();
             Assert.Equal(0, DotNetSubComponentManager.Invocation.references(single));
             Assert.Equal(1, DotNetSubComponentManager.Invocation.references(shared));
+
+            SCA.Framework.GC.addGarbage(single);
+            Assert.Equal(2000000100, Assert.Throws<SCASystemException>(() => SCA.Framework.GC.clear()).id);
+            Assert.True(System.Threading.Tasks.Task.Run(() => SCA.Framework.GC.addGarbage(shared)).Wait(5000));
+            SCA.Framework.GC.clear();
+            Assert.Equal(0, DotNetSubComponentManager.Invocation.references(shared));
         }
     }
 }

@@ -31,20 +31,26 @@ namespace SCA.Framework
       public static void clear()
       {
          mut.WaitOne();
-         // Releases IDs oldest first; IDs added by other threads wait until the whole batch
-         // finishes.
-         while (objectIDList.Count > 0)
+         try
          {
-            long cObjId = objectIDList[0];
-            objectIDList.RemoveAt(0);
+            // Releases IDs oldest first; IDs added by other threads wait until the whole batch
+            // finishes.
+            while (objectIDList.Count > 0)
+            {
+               long cObjId = objectIDList[0];
+               objectIDList.RemoveAt(0);
 
-            object[] dummy = new object[0];
-            // A throwing invoke leaves the mutex held and the remaining IDs queued.
-            DotNetSubComponentManager.Invocation.invoke(cObjId,
+               object[] dummy = new object[0];
+               // A throwing invoke leaves the remaining IDs queued.
+               DotNetSubComponentManager.Invocation.invoke(cObjId,
 	                                                   "releaseReference",
-                                                       dummy);
+                                                          dummy);
+            }
          }
-         mut.ReleaseMutex();
+         finally
+         {
+            mut.ReleaseMutex();
+         }
       }
    }
 }

@@ -83,7 +83,7 @@ namespace SCA
                 EmitFastInt(il, i);
 
                 // Now push the argument,
-                il.Emit(OpCodes.Ldarg, i + 1);
+                il.Emit(OpCodes.Ldarg, (short)(i + 1));
                 // A by-ref argument is an address; dereference it to get the value to box.
                 if (ps[i].ParameterType.IsByRef)
                     EmitLdRef(il, paramTypes[i]);
@@ -135,7 +135,7 @@ namespace SCA
                 if (ps[i].ParameterType.IsByRef)
                 {
                     // Push argument
-                    il.Emit(OpCodes.Ldarg, i + 1);
+                    il.Emit(OpCodes.Ldarg, (short)(i + 1));
                     // Push array
                     il.Emit(OpCodes.Ldloc_0);
                     // Push index

@@ -60,6 +60,7 @@ namespace SCA.Tests
             Assert.Equal("SCA.Framework.SCAIKernelAccess", any.type());
             Assert.Same(access, any.getSCAObject());
             Assert.Equal(2000000210, Assert.Throws<SCASystemException>(() => new SCAAny(access, "SCA.Framework.SCAILogger")).id);
+            Assert.Equal(2000000210, Assert.Throws<SCASystemException>(() => new SCAAny(access, "SCA.Tests.ICalculator")).id);
         }
 
         [Fact]

@@ -575,7 +575,8 @@ namespace SCA
                             // The last fallback loads the type by its name within an assembly
                             // whose name is "IDLTypesDotNet" plus the library suffix. It then
                             // accepts subclasses of that type.
-                            if (!m_ok && Type.GetType(m_type + ",IDLTypesDotNet" + new SCATypeCode(s).getLibrary()).IsAssignableFrom(m_data.GetType()))
+                            Type ut = m_ok ? null : Type.GetType(m_type + ",IDLTypesDotNet" + new SCATypeCode(s).getLibrary());
+                            if (ut != null && ut.IsAssignableFrom(m_data.GetType()))
                                 m_ok = true;
                             if (!m_ok)
                                 badValue(m_type);

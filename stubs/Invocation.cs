@@ -39,7 +39,7 @@ namespace DotNetSubComponentManager
         /// </summary>
         static Invocation()
         {
-            b.ModuleUninitializer._ModuleUninitializer.AddHandler(new EventHandler(shutdown));
+            CrtImplementationDetails.ModuleUninitializer._ModuleUninitializer.AddHandler(new EventHandler(shutdown));
         }
 
         private static void shutdown(object source, EventArgs arguments)

@@ -2,7 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Security;
 
-namespace b
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// Carries both the primary load failure, as InnerException, and a second exception raised

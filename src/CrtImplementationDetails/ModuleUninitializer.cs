@@ -8,7 +8,7 @@ using System.Security;
 using System.Security.Permissions;
 using System.Threading;
 
-namespace b
+namespace CrtImplementationDetails
 {
     /// <summary>
     /// Process-wide stack of cleanup handlers, run when the app domain unloads or the process

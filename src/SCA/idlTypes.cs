@@ -23,7 +23,7 @@ namespace SCA
 
     public object getInterface(string sName)
     {
-      object[] _arguments = new object[1] { (object) sName };
+      object[] _arguments = new object[1] { sName };
       object _ret_ = DotNetSubComponentManager.Invocation.invoke(this._proxy_id_, nameof (getInterface), _arguments);
       // An int return is always treated as a bridge error code, never as a value. This means no
       // interface looked up here can itself be a boxed int.
@@ -55,22 +55,22 @@ namespace SCA
             switch (_errNum / 10000)
             {
               case 1:
-                systemException = new SCASystemException(2010000000 + _errNum, "Cast from interface SCA.SCAIService to \"" + sName + " failed. Internal CORBA bridge error=" + (object) _errNum);
+                systemException = new SCASystemException(2010000000 + _errNum, "Cast from interface SCA.SCAIService to \"" + sName + " failed. Internal CORBA bridge error=" + _errNum);
                 break;
               case 2:
-                systemException = new SCASystemException(2010000000 + _errNum, "Cast from interface SCA.SCAIService to \"" + sName + " failed. Internal C++ bridge error=" + (object) _errNum);
+                systemException = new SCASystemException(2010000000 + _errNum, "Cast from interface SCA.SCAIService to \"" + sName + " failed. Internal C++ bridge error=" + _errNum);
                 break;
               case 3:
-                systemException = new SCASystemException(2010000000 + _errNum, "Cast from interface SCA.SCAIService to \"" + sName + " failed. Internal Java bridge error=" + (object) _errNum);
+                systemException = new SCASystemException(2010000000 + _errNum, "Cast from interface SCA.SCAIService to \"" + sName + " failed. Internal Java bridge error=" + _errNum);
                 break;
               case 4:
-                systemException = new SCASystemException(2010000000 + _errNum, "Cast from interface SCA.SCAIService to \"" + sName + " failed. Internal .NET bridge error=" + (object) _errNum);
+                systemException = new SCASystemException(2010000000 + _errNum, "Cast from interface SCA.SCAIService to \"" + sName + " failed. Internal .NET bridge error=" + _errNum);
                 break;
               case 5:
-                systemException = new SCASystemException(2010000000 + _errNum, "Cast from interface SCA.SCAIService to \"" + sName + " failed. Internal Python bridge error=" + (object) _errNum);
+                systemException = new SCASystemException(2010000000 + _errNum, "Cast from interface SCA.SCAIService to \"" + sName + " failed. Internal Python bridge error=" + _errNum);
                 break;
               default:
-                systemException = new SCASystemException(2010000000 + _errNum, "Cast from interface SCA.SCAIService to \"" + sName + " failed. (error=" + (object) _errNum + ")");
+                systemException = new SCASystemException(2010000000 + _errNum, "Cast from interface SCA.SCAIService to \"" + sName + " failed. (error=" + _errNum + ")");
                 break;
             }
             break;
@@ -123,7 +123,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (long num in (System.Collections.Generic.List<long>) this)
+      foreach (long num in this)
         str = str + num.ToString() + ",";
       // A trailing comma is present only when at least one element was appended. An empty list
       // leaves "[" and falls through to "[]".
@@ -147,7 +147,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (long num in (System.Collections.Generic.List<long>) this)
+      foreach (long num in this)
         str = str + num.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -169,7 +169,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (int num in (System.Collections.Generic.List<int>) this)
+      foreach (int num in this)
         str = str + num.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -191,7 +191,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (int num in (System.Collections.Generic.List<int>) this)
+      foreach (int num in this)
         str = str + num.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -213,7 +213,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (float num in (System.Collections.Generic.List<float>) this)
+      foreach (float num in this)
         str = str + num.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -235,7 +235,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (float num in (System.Collections.Generic.List<float>) this)
+      foreach (float num in this)
         str = str + num.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -257,7 +257,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (double num in (System.Collections.Generic.List<double>) this)
+      foreach (double num in this)
         str = str + num.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -279,7 +279,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (double num in (System.Collections.Generic.List<double>) this)
+      foreach (double num in this)
         str = str + num.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -481,7 +481,7 @@ namespace SCA
     /// </summary>
     public bool equals(SCA.SCAResult sr)
     {
-      if (object.ReferenceEquals((object) sr, (object) this))
+      if (object.ReferenceEquals(sr, this))
         return true;
       if (this.m_errorCode == sr.m_errorCode && this.m_msgTableID == sr.m_msgTableID)
         return this.m_messageID == sr.m_messageID;
@@ -524,16 +524,16 @@ namespace SCA
     {
       if (header)
         System.Console.WriteLine("Contents of SCAResult value:");
-      System.Console.WriteLine("  errorCode = " + (object) this.m_errorCode);
-      System.Console.WriteLine("  msgTableID = " + (object) this.m_msgTableID);
-      System.Console.WriteLine("  messageID = " + (object) this.m_messageID);
+      System.Console.WriteLine("  errorCode = " + this.m_errorCode);
+      System.Console.WriteLine("  msgTableID = " + this.m_msgTableID);
+      System.Console.WriteLine("  messageID = " + this.m_messageID);
       if (this.m_params.Count > 0)
       {
         System.Console.WriteLine("  Parameter values:");
         for (int index = 0; index < this.m_params.Count; ++index)
         {
           SCA.SCAAny scaAny = this.m_params[index];
-          System.Console.WriteLine("    " + (object) (index + 1) + ") " + scaAny.type() + ": " + scaAny.getSCAObject());
+          System.Console.WriteLine("    " + (index + 1) + ") " + scaAny.type() + ": " + scaAny.getSCAObject());
         }
       }
       // Only a non-recursive dump or a missing inner result stops here. The inner result is dumped
@@ -588,7 +588,7 @@ namespace SCA
         {
         }
       }
-      string str = "SCAResult(" + (object) this.m_errorCode + "," + (object) this.m_msgTableID + "," + (object) this.m_messageID + ") [";
+      string str = "SCAResult(" + this.m_errorCode + "," + this.m_msgTableID + "," + this.m_messageID + ") [";
       for (int index = 0; index < this.m_params.Count; ++index)
       {
         if (index != 0)
@@ -694,7 +694,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (short num in (System.Collections.Generic.List<short>) this)
+      foreach (short num in this)
         str = str + num.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -716,7 +716,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (short num in (System.Collections.Generic.List<short>) this)
+      foreach (short num in this)
         str = str + num.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -740,7 +740,7 @@ namespace SCA
       string str = "[";
       // A null element throws NullReferenceException at str1.ToString(), so the string lists
       // cannot be printed while they contain nulls.
-      foreach (string str1 in (System.Collections.Generic.List<string>) this)
+      foreach (string str1 in this)
         str = str + str1.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -762,7 +762,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (string str1 in (System.Collections.Generic.List<string>) this)
+      foreach (string str1 in this)
         str = str + str1.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -806,7 +806,7 @@ namespace SCA
       // text omits that separator.
       if (this.m_text != null)
         str = str + " - " + this.m_text;
-      return str + " (ID=" + (object) this.id + ")";
+      return str + " (ID=" + this.id + ")";
     }
   }
 
@@ -825,7 +825,7 @@ namespace SCA
       // the name up.
       if (tcname == null || tcname.Length == 0)
       {
-        this.m_name = (string) null;
+        this.m_name = null;
       }
       else
       {
@@ -1073,7 +1073,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (SCA.SCATypeCode tc in (System.Collections.Generic.List<SCA.SCATypeCode>) this)
+      foreach (SCA.SCATypeCode tc in this)
         str = str + tc.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -1095,7 +1095,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (SCA.SCATypeCode tc in (System.Collections.Generic.List<SCA.SCATypeCode>) this)
+      foreach (SCA.SCATypeCode tc in this)
         str = str + tc.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -1117,7 +1117,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (char ch in (System.Collections.Generic.List<char>) this)
+      foreach (char ch in this)
         str = str + ch.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -1139,10 +1139,10 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      // Concatenating the boxed char gives the same text as ch.ToString() in SCAUCharSequence, so
+      // Concatenating the char gives the same text as ch.ToString() in SCAUCharSequence, so
       // both char lists print alike.
-      foreach (char ch in (System.Collections.Generic.List<char>) this)
-        str = str + (object) ch + ",";
+      foreach (char ch in this)
+        str = str + ch + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
       return str + "]";
@@ -1163,7 +1163,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (ushort num in (System.Collections.Generic.List<ushort>) this)
+      foreach (ushort num in this)
         str = str + num.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -1185,7 +1185,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (ushort num in (System.Collections.Generic.List<ushort>) this)
+      foreach (ushort num in this)
         str = str + num.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -1207,7 +1207,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (uint num in (System.Collections.Generic.List<uint>) this)
+      foreach (uint num in this)
         str = str + num.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -1229,7 +1229,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (uint num in (System.Collections.Generic.List<uint>) this)
+      foreach (uint num in this)
         str = str + num.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -1251,7 +1251,7 @@ namespace SCA
     public override string ToString()
     {
       string str = "[";
-      foreach (ulong num in (System.Collections.Generic.List<ulong>) this)
+      foreach (ulong num in this)
         str = str + num.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";

@@ -17,7 +17,7 @@ namespace SCA.Util.Compression
     public override string ToString()
     {
       string str = "[";
-      foreach (ZipInfo item in (System.Collections.Generic.List<ZipInfo>) this)
+      foreach (ZipInfo item in this)
         str = str + item.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";

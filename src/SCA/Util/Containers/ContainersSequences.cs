@@ -17,7 +17,7 @@ namespace SCA.Util.Containers
     public override string ToString()
     {
       string str = "[";
-      foreach (SCAIOctreeNode item in (System.Collections.Generic.List<SCAIOctreeNode>) this)
+      foreach (SCAIOctreeNode item in this)
         str = str + item.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";

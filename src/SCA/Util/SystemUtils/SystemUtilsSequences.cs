@@ -17,7 +17,7 @@ namespace SCA.Util.SystemUtils
     public override string ToString()
     {
       string str = "[";
-      foreach (SCASystemLibrary item in (System.Collections.Generic.List<SCASystemLibrary>) this)
+      foreach (SCASystemLibrary item in this)
         str = str + item.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -42,7 +42,7 @@ namespace SCA.Util.SystemUtils
     public override string ToString()
     {
       string str = "[";
-      foreach (SCASystemLibraryW item in (System.Collections.Generic.List<SCASystemLibraryW>) this)
+      foreach (SCASystemLibraryW item in this)
         str = str + item.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";

@@ -18,7 +18,7 @@ namespace SCA.Util.Units
     public override string ToString()
     {
       string str = "[";
-      foreach (FloatValue item in (System.Collections.Generic.List<FloatValue>) this)
+      foreach (FloatValue item in this)
         str = str + item.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -40,7 +40,7 @@ namespace SCA.Util.Units
     public override string ToString()
     {
       string str = "[";
-      foreach (UnitData item in (System.Collections.Generic.List<UnitData>) this)
+      foreach (UnitData item in this)
         str = str + item.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -62,7 +62,7 @@ namespace SCA.Util.Units
     public override string ToString()
     {
       string str = "[";
-      foreach (UnitDimensionData item in (System.Collections.Generic.List<UnitDimensionData>) this)
+      foreach (UnitDimensionData item in this)
         str = str + item.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";
@@ -84,7 +84,7 @@ namespace SCA.Util.Units
     public override string ToString()
     {
       string str = "[";
-      foreach (UnitSystemData item in (System.Collections.Generic.List<UnitSystemData>) this)
+      foreach (UnitSystemData item in this)
         str = str + item.ToString() + ",";
       if (str.EndsWith(","))
         return str.Remove(str.Length - 1) + "]";

@@ -13,7 +13,7 @@ namespace SCA
         /// <summary>
         /// Message table id passed with every error result this class builds.
         /// </summary>
-        private int m_msgTableId = 0x0FFFFFFF;
+        private int m_msgTableId = SCA.Framework.SCA_KERNEL_MSG_TABLE_ID.value;
         private SCA.Framework.Logger.SCAILogger m_spLogger;
         private SCA.Framework.SCAIErrorPolicyManager m_spPolicyManager;
         private Dictionary<SCA.Framework.PolicyAction, IExceptionAction>
@@ -32,7 +32,7 @@ namespace SCA
 
         private SCAResult initialize()
         {
-            m_msgTableId = 0x0FFFFFFF;
+            m_msgTableId = SCA.Framework.SCA_KERNEL_MSG_TABLE_ID.value;
             m_exceptionActions = new Dictionary<SCA.Framework.PolicyAction, IExceptionAction>();
             SCAResult scaResult;
 
@@ -124,7 +124,7 @@ namespace SCA
                     {
                         // Only Log and Traceback apply to a result; any other action yields event
                         // 2104, which also ends the loop.
-                        int eventId = 2104;
+                        int eventId = SCA.Framework.MSG_UNSUPPORTED_POLICY_ACTION_FOR_SCARESULT.value;
                         result = new SCAResult(eventId, m_msgTableId, eventId);
                     }
 
@@ -162,7 +162,7 @@ namespace SCA
                     }
                     else
                     {
-                        int eventId = 2105;
+                        int eventId = SCA.Framework.MSG_UNSUPPORTED_POLICY_ACTION_FOR_SCAEXCEPTION.value;
                         result = new SCAResult(eventId, m_msgTableId, eventId);
                     }
 
@@ -235,7 +235,7 @@ namespace SCA
                     else
                     {
                         // Action with no registered handler: event 2110 names the action.
-                        eventId = 2110;
+                        eventId = SCA.Framework.MSG_ERROR_ACTION_HANDLER_NOT_FOUND.value;
                         result = new SCAResult(eventId, m_msgTableId, eventId);
                         result.addSCAString(getActionName(action));
                     }
@@ -357,13 +357,13 @@ namespace SCA
             if (action == SCA.Framework.PolicyAction.POLICY_ACTION_LOG ||
                 action == SCA.Framework.PolicyAction.POLICY_ACTION_TRACEBACK)
             {
-                eventId = 2111;
+                eventId = SCA.Framework.MSG_ACTION_HANDLER_NOT_ALLOWED.value;
                 scaResult = new SCAResult(eventId, m_msgTableId, eventId);
                 scaResult.addSCAString(getActionName(action));
             }
             else if (actionHandler == null)
             {
-                eventId = 2112;
+                eventId = SCA.Framework.MSG_ACTION_HANDLER_IS_NULL.value;
                 scaResult = new SCAResult(eventId, m_msgTableId, eventId);
                 scaResult.addSCAString("setExceptionAction");
             }

@@ -341,11 +341,11 @@ namespace SCA
                         if (!status)
                         {
                             // MiniDump Failed
-                            int TemRes = 2118;
+                            int TemRes = SCA.Framework.MSG_MINIDUMP_WRITE_FAILED.value;
                             // Every failure path builds the result the same way: code 2118, with
                             // the dump path as the first string and the error detail as the
                             // second. Callers that format the message can rely on this order.
-                            SCAResult res = new SCAResult(TemRes, 268435455, TemRes);
+                            SCAResult res = new SCAResult(TemRes, SCA.Framework.SCA_KERNEL_MSG_TABLE_ID.value, TemRes);
                             res.addSCAString(dumpPath);
                             res.addSCAString("");
     
@@ -355,8 +355,8 @@ namespace SCA
                     catch (Exception ex)
                     {
                         // MiniDump Failed
-                        int TemRes = 2118;
-                        SCAResult res = new SCAResult(TemRes, 268435455, TemRes);
+                        int TemRes = SCA.Framework.MSG_MINIDUMP_WRITE_FAILED.value;
+                        SCAResult res = new SCAResult(TemRes, SCA.Framework.SCA_KERNEL_MSG_TABLE_ID.value, TemRes);
                         res.addSCAString(dumpPath);
                         res.addSCAString(ex.ToString());
     
@@ -373,8 +373,8 @@ namespace SCA
             catch (Exception ex1)
             {
                 // MiniDump Failed
-                int TemRes = 2118;
-                SCAResult res = new SCAResult(TemRes, 268435455, TemRes);
+                int TemRes = SCA.Framework.MSG_MINIDUMP_WRITE_FAILED.value;
+                SCAResult res = new SCAResult(TemRes, SCA.Framework.SCA_KERNEL_MSG_TABLE_ID.value, TemRes);
                 res.addSCAString(dumpPath);
                 res.addSCAString(ex1.ToString());
 

@@ -342,7 +342,7 @@ public abstract class SCATaskImpl : SCAITask, SCAIBaseTask, SCAIService, SCAIEve
 			}
 			// Any other status, such as already finished or already cancelled, returns this error
 			// result.
-			return new SCAResult(2210, 268435455, 2210);
+			return new SCAResult(MSG_ATM_CANCEL_NON_EXE_TASK.value, SCA_KERNEL_MSG_TABLE_ID.value, MSG_ATM_CANCEL_NON_EXE_TASK.value);
 		}
 	}
 
@@ -406,7 +406,7 @@ public abstract class SCATaskImpl : SCAITask, SCAIBaseTask, SCAIService, SCAIEve
 				}
 				return SCAResult.SCASuccess;
 			}
-			return new SCAResult(2211, 268435455, 2211);
+			return new SCAResult(MSG_ATM_CANNOT_WAIT.value, SCA_KERNEL_MSG_TABLE_ID.value, MSG_ATM_CANNOT_WAIT.value);
 		}
 	}
 

@@ -40,11 +40,10 @@ namespace SCA.Framework
                long cObjId = objectIDList[0];
                objectIDList.RemoveAt(0);
 
-               object[] dummy = new object[0];
                // A throwing invoke leaves the remaining IDs queued.
                DotNetSubComponentManager.Invocation.invoke(cObjId,
 	                                                   "releaseReference",
-                                                          dummy);
+                                                          new object[0]);
             }
          }
          finally

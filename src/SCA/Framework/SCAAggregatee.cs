@@ -63,7 +63,7 @@ namespace SCA.Framework
 		   // Copies the weak target to a strong field, so the aggregator cannot be collected
 		   // between this check and the call that follows.
 		   target = m_aggregator.Target;
-		   return (target == null) ? false : true;
+		   return target != null;
 	   }
 
       public void addReference()

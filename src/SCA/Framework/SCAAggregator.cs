@@ -31,7 +31,6 @@ namespace SCA.Framework
 	         AggregationType innerType;
 	         SCAStringSequence additional;
 	         SCAResult result;
-	         SCAIService result2;
 	         // With name "Foo" and context "ctx" the key is "Foo@ctx"; with no context set it is
 	         // "Foo@".
 	         string aggregateeId = name + "@" + m_context;
@@ -48,7 +47,7 @@ namespace SCA.Framework
 	         additional = new SCAStringSequence();
 
 			   // Queries for the aggregated interface instance.
-	         service = ((aggregator as SCAIAggregator)).getAggregatedInterface(
+	         service = (aggregator as SCAIAggregator).getAggregatedInterface(
 	            name,
 	            m_context,
 	            ref innerType,
@@ -65,8 +64,7 @@ namespace SCA.Framework
             // reported as an error and not used.
             if (control == null)
             {
-	            SCAResult result4 = new SCAResult(-11);
-	            ((aggregator as SCAIAggregator)).reportAggregationError(result4);
+	            (aggregator as SCAIAggregator).reportAggregationError(new SCAResult(-11));
 		         return null;
 		      }
 
@@ -75,8 +73,7 @@ namespace SCA.Framework
 		      {
 	            // The service must answer for the very interface that was asked for; otherwise it
 	            // is rejected.
-	            SCAResult result3 = new SCAResult(-2);
-	            ((aggregator as SCAIAggregator)).reportAggregationError(result3);
+	            (aggregator as SCAIAggregator).reportAggregationError(new SCAResult(-2));
 		         return null;
 		      }
 
@@ -90,22 +87,18 @@ namespace SCA.Framework
 	            {
 	               // An additional interface already cached for this context would be claimed
 	               // twice, and the Add calls below would throw on the duplicate key.
-	               if (m_pAggregatedInterfaces.TryGetValue(additionalId + "@" + m_context,
-	                  out result2))
+	               if (m_pAggregatedInterfaces.ContainsKey(additionalId + "@" + m_context))
 	               {
-	                  SCAResult result1 = new SCAResult(-3);
-	                  ((aggregator as SCAIAggregator)).reportAggregationError(result1);
+	                  (aggregator as SCAIAggregator).reportAggregationError(new SCAResult(-3));
 		               return null;	 
 				         }
 	               // Checks whether this instance really implements
 	               // the additional interface
-                  object inter2 = service.getInterface(additionalId);
-	               if (inter2 == null)
+	               if (service.getInterface(additionalId) == null)
 	               {
                      // Every additional interface must also be implemented, or the whole
                      // aggregation is refused.
-                     SCAResult result5 = new SCAResult(-4);
-                     ((aggregator as SCAIAggregator)).reportAggregationError(result5);
+                     (aggregator as SCAIAggregator).reportAggregationError(new SCAResult(-4));
 	                  return null;
 	               }
 	            }
@@ -121,7 +114,7 @@ namespace SCA.Framework
 	         // code.
 	         if (!result.isOk())
 	         {
-               ((aggregator as SCAIAggregator)).reportAggregationError(result);
+               (aggregator as SCAIAggregator).reportAggregationError(result);
                return null;
                }
 

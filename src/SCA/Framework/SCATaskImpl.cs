@@ -284,7 +284,7 @@ public abstract class SCATaskImpl : SCAITask, SCAIBaseTask, SCAIService, SCAIEve
 		initializeEventManager();
 
 		// Listen for cancellation requests.
-		m_eventManager.addChannelListener((int)m_cancelChan, (SCAIEventListener)this,
+		m_eventManager.addChannelListener((int)m_cancelChan, this,
 							 ListenerPriority.ListenerPriorityAny);
 	}
 

@@ -38,7 +38,7 @@ namespace SCA
         [SecurityPermission(SecurityAction.Demand, Flags=SecurityPermissionFlag.ControlAppDomain)]
         private static void ExceptionHandler(object sender, UnhandledExceptionEventArgs args)
         {
-            SCAException crm;
+            SCAException scaException;
             IErrorManager mgr = ErrorManagerFactory.getErrorManager();
 
             if(!mgr.errorPoliciesEnabled())
@@ -46,15 +46,15 @@ namespace SCA
                 return;
             }
             Exception exp = (Exception) args.ExceptionObject;
-            crm = null;
-            // crm stays null unless the manager supplies an exception, and a null result means
-            // nothing is rethrown.
-            mgr.handleUnhandledException("Signal",exp,ref crm);
-            if(crm != null)
+            scaException = null;
+            // scaException stays null unless the manager supplies an exception, and a null result
+            // means nothing is rethrown.
+            mgr.handleUnhandledException("Signal",exp,ref scaException);
+            if(scaException != null)
             {
-                if(crm.getText() != "")
+                if(scaException.getText() != "")
                 {
-                    crm.throwit();
+                    scaException.throwit();
                 }
             }
         }

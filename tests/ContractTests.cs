@@ -29,5 +29,18 @@ namespace SCA.Tests
             }
             Assert.Empty(failed);
         }
+
+        [Fact]
+        public void EveryPersistenceErrorCodeNamesOneError()
+        {
+            IEnumerable<string> clashes = typeof(SCAAny).Assembly.GetTypes()
+                .Where(t => t.IsValueType && t.Namespace == "SCA.PersistenceFW.CAEData" && t.Name.StartsWith("PFW_"))
+                .Select(t => t.GetField("value"))
+                .Where(f => f != null && f.FieldType == typeof(uint))
+                .GroupBy(f => (uint)f.GetValue(null))
+                .Where(g => g.Count() > 1)
+                .Select(g => g.Key + ": " + string.Join(", ", g.Select(f => f.DeclaringType.Name)));
+            Assert.Empty(clashes);
+        }
     }
 }

@@ -1170,7 +1170,7 @@ public struct PFW_MODEL_HAS_PINNED_OBJECTS
 
 public struct PFW_BAD_NAME_MAP
 {
-	public const uint value = 20000;
+	public const uint value = 15020;
 };
 
 public struct PFW_IC_BAD_TIMESTAMP
